@@ -173,7 +173,7 @@ public partial class Form1 : System.Windows.Forms.Form
         string fpStatusColor = "";
         string moveStatusColor = "";
 
-        this.updateLabels(this.charHP15, this.charFP15, this.curHP15, this.curFP15, this.charMove15, this.charDodge15, out curMove, out curDodge, out hpStatusStr, out fpStatusStr, out moveStatusStr, out hpStatusColor, out fpStatusColor, out moveStatusColor);
+        updateLabels(this.charHP15, this.charFP15, this.curHP15, this.curFP15, this.charMove15, this.charDodge15, out curMove, out curDodge, out hpStatusStr, out fpStatusStr, out moveStatusStr, out hpStatusColor, out fpStatusColor, out moveStatusColor);
 
         this.hpStatusLabel15.Text = hpStatusStr.ToString();
         // The colour arrives as a known colour name string and is turned into a colour here.
@@ -445,7 +445,7 @@ public partial class Form1 : System.Windows.Forms.Form
         string fpStatusColor = "";
         string moveStatusColor = "";
 
-        this.updateLabels(this.charHP16, this.charFP16, this.curHP16, this.curFP16, this.charMove16, this.charDodge16, out curMove, out curDodge, out hpStatusStr, out fpStatusStr, out moveStatusStr, out hpStatusColor, out fpStatusColor, out moveStatusColor);
+        updateLabels(this.charHP16, this.charFP16, this.curHP16, this.curFP16, this.charMove16, this.charDodge16, out curMove, out curDodge, out hpStatusStr, out fpStatusStr, out moveStatusStr, out hpStatusColor, out fpStatusColor, out moveStatusColor);
 
         this.hpStatusLabel16.Text = hpStatusStr.ToString();
         this.hpStatusLabel16.ForeColor = System.Drawing.Color.FromName(hpStatusColor);
@@ -701,7 +701,7 @@ public partial class Form1 : System.Windows.Forms.Form
         string fpStatusColor = "";
         string moveStatusColor = "";
 
-        this.updateLabels(this.charHP17, this.charFP17, this.curHP17, this.curFP17, this.charMove17, this.charDodge17, out curMove, out curDodge, out hpStatusStr, out fpStatusStr, out moveStatusStr, out hpStatusColor, out fpStatusColor, out moveStatusColor);
+        updateLabels(this.charHP17, this.charFP17, this.curHP17, this.curFP17, this.charMove17, this.charDodge17, out curMove, out curDodge, out hpStatusStr, out fpStatusStr, out moveStatusStr, out hpStatusColor, out fpStatusColor, out moveStatusColor);
 
         this.hpStatusLabel17.Text = hpStatusStr.ToString();
         this.hpStatusLabel17.ForeColor = System.Drawing.Color.FromName(hpStatusColor);

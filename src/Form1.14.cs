@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using GURPS_HP_and_FP_Tracker.Properties;
 
 namespace GURPS_HP_and_FP_Tracker {
     public partial class Form1 : Form {

@@ -520,8 +520,6 @@ namespace GURPS_HP_and_FP_Tracker
         // --- Character 48 ---
         private int charHP48 = 10, charFP48 = 10, charMove48 = 5, charDodge48 = 8, curHP48 = 10, curFP48 = 10;
 
-        private System.ComponentModel.IContainer components = null;
-
         /// <summary>
         /// Pure function: it derives every status text, color name and the reduced move and dodge
         /// from the six inputs, and touches no fields or controls. Colors come back as names such

@@ -1391,6 +1391,7 @@ namespace GURPS_HP_and_FP_Tracker
         private ToolStripMenuItem fileToolStripMenuItem;
         private ToolStripMenuItem renameToolStripMenuItem;
         private ToolStripMenuItem helpToolStripMenuItem;
+        private ToolStripMenuItem countdownTimerToolStripMenuItem;
         private ToolStripMenuItem aboutToolStripMenuItem;
         /// <summary>
         /// Save and load are the menu entries whose wording matches the SAVE_DIALOG and LOAD_DIALOG
