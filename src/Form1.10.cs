@@ -24,7 +24,7 @@ namespace GURPS_HP_and_FP_Tracker
         }
 
         /// <summary>
-        /// In Energy Reserve mode this step also costs one HP per click once FP is at or below
+        /// Outside Energy Reserve mode this step also costs one HP per click once FP is at or below
         /// zero. The HP step runs before FP is lowered, so it tests the FP value from before this
         /// click.
         /// </summary>
@@ -33,15 +33,15 @@ namespace GURPS_HP_and_FP_Tracker
             //  Used to define where our sliding scale should end...
             int minValue;
 
-            //  Assume that this is a regular character, set minValue to 0...
-            if (energyReserveCheckBox11.Checked == false)
+            //  If this is an "Energy Reserve" character, set minValue to 0...
+            if (energyReserveCheckBox11.Checked == true)
             {
                 minValue = 0;
             }
-            //  If this is an "Energy Reserve" character then minValue becomes charFP * -1 since ER have a sliding scale...
+            //  A regular character has a sliding scale, so minValue becomes charFP * -1...
             else
             {
-                // The FP floor in Energy Reserve mode is the negative of base FP. For example,
+                // The FP floor outside Energy Reserve mode is the negative of base FP. For example,
                 // with charFP11 = 10, FP can slide from 10 down to -10.
                 minValue = charFP11 * -1;
             }
@@ -81,8 +81,8 @@ namespace GURPS_HP_and_FP_Tracker
         }
 
         /// <summary>
-        /// Each repeat goes through the single FP-down step, so in Energy Reserve mode a run of
-        /// steps below zero also lowers HP once per step.
+        /// Each repeat goes through the single FP-down step, so outside Energy Reserve mode a run
+        /// of steps below zero also lowers HP once per step.
         /// </summary>
         private void fpDownTenButton11_Click(object sender, EventArgs e)
         {
@@ -388,7 +388,7 @@ namespace GURPS_HP_and_FP_Tracker
         }
 
         /// <summary>
-        /// HP floor: 0 normally. In Energy Reserve mode it is minus ten times base HP, so with
+        /// HP floor: 0 in Energy Reserve mode. Otherwise it is minus ten times base HP, so with
         /// charHP12 = 12 HP can reach -120.
         /// </summary>
         private void hpDownButton12_Click(object sender, EventArgs e)
@@ -396,12 +396,12 @@ namespace GURPS_HP_and_FP_Tracker
             //  Used to define where our sliding scale should end...
             int minValue;
 
-            //  Assume that this is a regular character, set minValue to 0...
-            if (energyReserveCheckBox12.Checked == false)
+            //  If this is an "Energy Reserve" character, set minValue to 0...
+            if (energyReserveCheckBox12.Checked == true)
             {
                 minValue = 0;
             }
-            //  If this is an "Energy Reserve" character then minValue becomes charHP * -10 since ER have a sliding scale...
+            //  A regular character has a sliding scale, so minValue becomes charHP * -10...
             else
             {
                 minValue = (charHP12 * 10) * -1;
@@ -460,7 +460,7 @@ namespace GURPS_HP_and_FP_Tracker
         }
 
         /// <summary>
-        /// In Energy Reserve mode, each click at or below zero FP first lowers HP, then lowers FP.
+        /// Outside Energy Reserve mode, each click at or below zero FP first lowers HP, then lowers FP.
         /// </summary>
         private void fpDownButton12_Click(object sender, EventArgs e)
         {
@@ -468,12 +468,12 @@ namespace GURPS_HP_and_FP_Tracker
             //  Used to define where our sliding scale should end...
             int minValue;
 
-            //  Assume that this is a regular character, set minValue to 0...
-            if (energyReserveCheckBox12.Checked == false)
+            //  If this is an "Energy Reserve" character, set minValue to 0...
+            if (energyReserveCheckBox12.Checked == true)
             {
                 minValue = 0;
             }
-            //  If this is an "Energy Reserve" character then minValue becomes charFP * -1 since ER have a sliding scale...
+            //  A regular character has a sliding scale, so minValue becomes charFP * -1...
             else
             {
                 minValue = charFP12 * -1;
@@ -799,19 +799,19 @@ namespace GURPS_HP_and_FP_Tracker
         }
 
         /// <summary>
-        /// In Energy Reserve mode the HP floor is -10 x base HP. For example, base 8 gives -80.
+        /// Outside Energy Reserve mode the HP floor is -10 x base HP. For example, base 8 gives -80.
         /// </summary>
         private void hpDownButton13_Click(object sender, EventArgs e)
         {
             //  Used to define where our sliding scale should end...
             int minValue;
 
-            //  Assume that this is a regular character, set minValue to 0...
-            if (energyReserveCheckBox13.Checked == false)
+            //  If this is an "Energy Reserve" character, set minValue to 0...
+            if (energyReserveCheckBox13.Checked == true)
             {
                 minValue = 0;
             }
-            //  If this is an "Energy Reserve" character then minValue becomes charHP * -10 since ER have a sliding scale...
+            //  A regular character has a sliding scale, so minValue becomes charHP * -10...
             else
             {
                 minValue = (charHP13 * 10) * -1;
@@ -864,7 +864,7 @@ namespace GURPS_HP_and_FP_Tracker
         }
 
         /// <summary>
-        /// In Energy Reserve mode the FP floor is -charFP13. Steps at or below zero FP also lower
+        /// Outside Energy Reserve mode the FP floor is -charFP13. Steps at or below zero FP also lower
         /// HP first.
         /// </summary>
         private void fpDownButton13_Click(object sender, EventArgs e)
@@ -873,12 +873,12 @@ namespace GURPS_HP_and_FP_Tracker
             //  Used to define where our sliding scale should end...
             int minValue;
 
-            //  Assume that this is a regular character, set minValue to 0...
-            if (energyReserveCheckBox13.Checked == false)
+            //  If this is an "Energy Reserve" character, set minValue to 0...
+            if (energyReserveCheckBox13.Checked == true)
             {
                 minValue = 0;
             }
-            //  If this is an "Energy Reserve" character then minValue becomes charFP * -1 since ER have a sliding scale...
+            //  A regular character has a sliding scale, so minValue becomes charFP * -1...
             else
             {
                 minValue = charFP13 * -1;
@@ -1194,19 +1194,19 @@ namespace GURPS_HP_and_FP_Tracker
         }
 
         /// <summary>
-        /// The HP floor is 0, or -10 x base HP in Energy Reserve mode. Example: base 10 gives -100.
+        /// The HP floor is 0 in Energy Reserve mode, or else -10 x base HP. Example: base 10 gives -100.
         /// </summary>
         private void hpDownButton14_Click(object sender, EventArgs e)
         {
             //  Used to define where our sliding scale should end...
             int minValue;
 
-            //  Assume that this is a regular character, set minValue to 0...
-            if (energyReserveCheckBox14.Checked == false)
+            //  If this is an "Energy Reserve" character, set minValue to 0...
+            if (energyReserveCheckBox14.Checked == true)
             {
                 minValue = 0;
             }
-            //  If this is an "Energy Reserve" character then minValue becomes charHP * -10 since ER have a sliding scale...
+            //  A regular character has a sliding scale, so minValue becomes charHP * -10...
             else
             {
                 minValue = (charHP14 * 10) * -1;
@@ -1259,7 +1259,7 @@ namespace GURPS_HP_and_FP_Tracker
         }
 
         /// <summary>
-        /// In Energy Reserve mode FP runs down to -charFP14. Each click at or below zero also costs
+        /// Outside Energy Reserve mode FP runs down to -charFP14. Each click at or below zero also costs
         /// one HP, taken before FP moves.
         /// </summary>
         private void fpDownButton14_Click(object sender, EventArgs e)
@@ -1268,12 +1268,12 @@ namespace GURPS_HP_and_FP_Tracker
             //  Used to define where our sliding scale should end...
             int minValue;
 
-            //  Assume that this is a regular character, set minValue to 0...
-            if (energyReserveCheckBox14.Checked == false)
+            //  If this is an "Energy Reserve" character, set minValue to 0...
+            if (energyReserveCheckBox14.Checked == true)
             {
                 minValue = 0;
             }
-            //  If this is an "Energy Reserve" character then minValue becomes charFP * -1 since ER have a sliding scale...
+            //  A regular character has a sliding scale, so minValue becomes charFP * -1...
             else
             {
                 minValue = charFP14 * -1;
