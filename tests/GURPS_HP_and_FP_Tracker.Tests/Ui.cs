@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -115,14 +116,11 @@ namespace GURPS_HP_and_FP_Tracker.Tests
                     }
                     box.Tag = "answered";
                     texts.Add(box.Text + ": " + ((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box)).Trim());
-                    string answer = answers.Count > 0 ? answers.Dequeue() : "Cancel";
-                    foreach (Control button in box.Controls)
-                    {
-                        if (button is Button && button.Text.Replace("&", "") == answer)
-                        {
-                            ((Button)button).PerformClick();
-                        }
-                    }
+                    // A box that was not expected gets its last button (No or OK), so the test
+                    // goes on to fail on the texts rather than wait.
+                    string answer = answers.Count > 0 ? answers.Dequeue() : null;
+                    Button[] choices = box.Controls.OfType<Button>().ToArray();
+                    (choices.FirstOrDefault(button => button.Text.Replace("&", "") == answer) ?? choices.Last()).PerformClick();
                 }
             };
             timer.Start();
