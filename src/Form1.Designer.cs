@@ -32,7 +32,6 @@ namespace GURPS_HP_and_FP_Tracker
         /// </summary>
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
             this.toolStripContainer2 = new ToolStripContainer();
             this.menuStrip1 = new MenuStrip();
             this.tabControl1 = new TabControl();
