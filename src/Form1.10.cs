@@ -308,34 +308,34 @@ namespace GURPS_HP_and_FP_Tracker
 
 
             //  There's no character name entered, tell the user...
-            if (characterNameTextBox12.Text == "")
+            if (characterNameTextBox12.Text == "" && !energyReserveCheckBox12.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 characterNameTextBox12.Focus();
             }
             //  Hp isn't numeric, tell the user...
-            else if (!(int.TryParse(hpTextBox12.Text, out charHP12) == true && charHP12 >= minNumberLimiter))
+            else if (!(int.TryParse(hpTextBox12.Text, out int hp) == true && hp >= minNumberLimiter))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox12.Focus();
                 hpTextBox12.SelectAll();
             }
             //  Fp isn't numeric, tell the user...
-            else if (!(int.TryParse(fpTextBox12.Text, out charFP12) == true && charFP12 >= minNumberLimiter))
+            else if (!(int.TryParse(fpTextBox12.Text, out int fp) == true && fp >= minNumberLimiter))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 fpTextBox12.Focus();
                 fpTextBox12.SelectAll();
             }
             //  Move isn't numeric, tell the user...
-            else if (!(int.TryParse(moveTextBox12.Text, out charMove12) == true && charMove12 >= minNumberLimiter))
+            else if (!(int.TryParse(moveTextBox12.Text, out int move) == true && move >= minNumberLimiter))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 moveTextBox12.Focus();
                 moveTextBox12.SelectAll();
             }
             //  Dodge isn't numeric, tell the user...
-            else if (!(int.TryParse(dodgeTextBox12.Text, out charDodge12) == true && charDodge12 >= 1))
+            else if (!(int.TryParse(dodgeTextBox12.Text, out int dodge) == true && dodge >= 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 dodgeTextBox12.Focus();
@@ -353,6 +353,7 @@ namespace GURPS_HP_and_FP_Tracker
                     //  Lock input boxes...
                     lockInputBoxes12(sender, e);
 
+                    charHP12 = hp; charFP12 = fp; charMove12 = move; charDodge12 = dodge;
                     // Current values restart at the base values, which are also the caps for the
                     // up buttons.
                     curHP12 = charHP12;
@@ -721,34 +722,34 @@ namespace GURPS_HP_and_FP_Tracker
 
 
             //  There's no character name entered, tell the user...
-            if (characterNameTextBox13.Text == "")
+            if (characterNameTextBox13.Text == "" && !energyReserveCheckBox13.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 characterNameTextBox13.Focus();
             }
             //  Hp isn't numeric, tell the user...
-            else if (!(int.TryParse(hpTextBox13.Text, out charHP13) == true && charHP13 >= minNumberLimiter))
+            else if (!(int.TryParse(hpTextBox13.Text, out int hp) == true && hp >= minNumberLimiter))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox13.Focus();
                 hpTextBox13.SelectAll();
             }
             //  Fp isn't numeric, tell the user...
-            else if (!(int.TryParse(fpTextBox13.Text, out charFP13) == true && charFP13 >= minNumberLimiter))
+            else if (!(int.TryParse(fpTextBox13.Text, out int fp) == true && fp >= minNumberLimiter))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 fpTextBox13.Focus();
                 fpTextBox13.SelectAll();
             }
             //  Move isn't numeric, tell the user...
-            else if (!(int.TryParse(moveTextBox13.Text, out charMove13) == true && charMove13 >= minNumberLimiter))
+            else if (!(int.TryParse(moveTextBox13.Text, out int move) == true && move >= minNumberLimiter))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 moveTextBox13.Focus();
                 moveTextBox13.SelectAll();
             }
             //  Dodge isn't numeric, tell the user...
-            else if (!(int.TryParse(dodgeTextBox13.Text, out charDodge13) == true && charDodge13 >= 1))
+            else if (!(int.TryParse(dodgeTextBox13.Text, out int dodge) == true && dodge >= 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 dodgeTextBox13.Focus();
@@ -766,6 +767,7 @@ namespace GURPS_HP_and_FP_Tracker
                     //  Lock input boxes...
                     lockInputBoxes13(sender, e);
 
+                    charHP13 = hp; charFP13 = fp; charMove13 = move; charDodge13 = dodge;
                     // A reset restores current values only to base; Move and Dodge are recomputed
                     // by updateLabels13.
                     curHP13 = charHP13;
@@ -1118,34 +1120,34 @@ namespace GURPS_HP_and_FP_Tracker
 
 
             //  There's no character name entered, tell the user...
-            if (characterNameTextBox14.Text == "")
+            if (characterNameTextBox14.Text == "" && !energyReserveCheckBox14.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 characterNameTextBox14.Focus();
             }
             //  Hp isn't numeric, tell the user...
-            else if (!(int.TryParse(hpTextBox14.Text, out charHP14) == true && charHP14 >= minNumberLimiter))
+            else if (!(int.TryParse(hpTextBox14.Text, out int hp) == true && hp >= minNumberLimiter))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox14.Focus();
                 hpTextBox14.SelectAll();
             }
             //  Fp isn't numeric, tell the user...
-            else if (!(int.TryParse(fpTextBox14.Text, out charFP14) == true && charFP14 >= minNumberLimiter))
+            else if (!(int.TryParse(fpTextBox14.Text, out int fp) == true && fp >= minNumberLimiter))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 fpTextBox14.Focus();
                 fpTextBox14.SelectAll();
             }
             //  Move isn't numeric, tell the user...
-            else if (!(int.TryParse(moveTextBox14.Text, out charMove14) == true && charMove14 >= minNumberLimiter))
+            else if (!(int.TryParse(moveTextBox14.Text, out int move) == true && move >= minNumberLimiter))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 moveTextBox14.Focus();
                 moveTextBox14.SelectAll();
             }
             //  Dodge isn't numeric, tell the user...
-            else if (!(int.TryParse(dodgeTextBox14.Text, out charDodge14) == true && charDodge14 >= 1))
+            else if (!(int.TryParse(dodgeTextBox14.Text, out int dodge) == true && dodge >= 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 dodgeTextBox14.Focus();
@@ -1163,6 +1165,7 @@ namespace GURPS_HP_and_FP_Tracker
                     //  Lock input boxes...
                     lockInputBoxes14(sender, e);
 
+                    charHP14 = hp; charFP14 = fp; charMove14 = move; charDodge14 = dodge;
                     curHP14 = charHP14;
                     curFP14 = charFP14;
 

@@ -16,30 +16,30 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             msgBoxResult = System.Windows.Forms.MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
         }
-        if (this.characterNameTextBox15.Text == "")
+        if (this.characterNameTextBox15.Text == "" && !this.energyReserveCheckBox15.Checked)
         {
             System.Windows.Forms.MessageBox.Show("     Please enter a character name", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.characterNameTextBox15.Focus();
         }
-        else if (!int.TryParse(this.hpTextBox15.Text, out this.charHP15) || this.charHP15 < minHPFP)
+        else if (!int.TryParse(this.hpTextBox15.Text, out int hp) || hp < minHPFP)
         {
             System.Windows.Forms.MessageBox.Show("     HP must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.hpTextBox15.Focus();
             this.hpTextBox15.SelectAll();
         }
-        else if (!int.TryParse(this.fpTextBox15.Text, out this.charFP15) || this.charFP15 < minHPFP)
+        else if (!int.TryParse(this.fpTextBox15.Text, out int fp) || fp < minHPFP)
         {
             System.Windows.Forms.MessageBox.Show("     FP must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.fpTextBox15.Focus();
             this.fpTextBox15.SelectAll();
         }
-        else if (!int.TryParse(this.moveTextBox15.Text, out this.charMove15) || this.charMove15 < minHPFP)
+        else if (!int.TryParse(this.moveTextBox15.Text, out int move) || move < minHPFP)
         {
             System.Windows.Forms.MessageBox.Show("     Move must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.moveTextBox15.Focus();
             this.moveTextBox15.SelectAll();
         }
-        else if (!int.TryParse(this.dodgeTextBox15.Text, out this.charDodge15) || this.charDodge15 < 1)
+        else if (!int.TryParse(this.dodgeTextBox15.Text, out int dodge) || dodge < 1)
         {
             System.Windows.Forms.MessageBox.Show("     Dodge must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.dodgeTextBox15.Focus();
@@ -55,6 +55,7 @@ public partial class Form1 : System.Windows.Forms.Form
             // event.
             this.lockInputBoxes15(sender, e);
 
+            this.charHP15 = hp; this.charFP15 = fp; this.charMove15 = move; this.charDodge15 = dodge;
             // Current values restart from the base values, which is the whole effect of a reset.
             this.curHP15 = this.charHP15;
             this.curFP15 = this.charFP15;
@@ -306,30 +307,30 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             msgBoxResult = System.Windows.Forms.MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
         }
-        if (this.characterNameTextBox16.Text == "")
+        if (this.characterNameTextBox16.Text == "" && !this.energyReserveCheckBox16.Checked)
         {
             System.Windows.Forms.MessageBox.Show("     Please enter a character name", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.characterNameTextBox16.Focus();
         }
-        else if (!int.TryParse(this.hpTextBox16.Text, out this.charHP16) || this.charHP16 < minHPFP)
+        else if (!int.TryParse(this.hpTextBox16.Text, out int hp) || hp < minHPFP)
         {
             System.Windows.Forms.MessageBox.Show("     HP must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.hpTextBox16.Focus();
             this.hpTextBox16.SelectAll();
         }
-        else if (!int.TryParse(this.fpTextBox16.Text, out this.charFP16) || this.charFP16 < minHPFP)
+        else if (!int.TryParse(this.fpTextBox16.Text, out int fp) || fp < minHPFP)
         {
             System.Windows.Forms.MessageBox.Show("     FP must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.fpTextBox16.Focus();
             this.fpTextBox16.SelectAll();
         }
-        else if (!int.TryParse(this.moveTextBox16.Text, out this.charMove16) || this.charMove16 < minHPFP)
+        else if (!int.TryParse(this.moveTextBox16.Text, out int move) || move < minHPFP)
         {
             System.Windows.Forms.MessageBox.Show("     Move must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.moveTextBox16.Focus();
             this.moveTextBox16.SelectAll();
         }
-        else if (!int.TryParse(this.dodgeTextBox16.Text, out this.charDodge16) || this.charDodge16 < 1)
+        else if (!int.TryParse(this.dodgeTextBox16.Text, out int dodge) || dodge < 1)
         {
             System.Windows.Forms.MessageBox.Show("     Dodge must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.dodgeTextBox16.Focus();
@@ -341,6 +342,7 @@ public partial class Form1 : System.Windows.Forms.Form
 
             this.lockInputBoxes16(sender, e);
 
+            this.charHP16 = hp; this.charFP16 = fp; this.charMove16 = move; this.charDodge16 = dodge;
             this.curHP16 = this.charHP16;
             this.curFP16 = this.charFP16;
             this.curHPLabel16.Text = this.curHP16.ToString();
@@ -563,30 +565,30 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             msgBoxResult = System.Windows.Forms.MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
         }
-        if (this.characterNameTextBox17.Text == "")
+        if (this.characterNameTextBox17.Text == "" && !this.energyReserveCheckBox17.Checked)
         {
             System.Windows.Forms.MessageBox.Show("     Please enter a character name", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.characterNameTextBox17.Focus();
         }
-        else if (!int.TryParse(this.hpTextBox17.Text, out this.charHP17) || this.charHP17 < minHPFP)
+        else if (!int.TryParse(this.hpTextBox17.Text, out int hp) || hp < minHPFP)
         {
             System.Windows.Forms.MessageBox.Show("     HP must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.hpTextBox17.Focus();
             this.hpTextBox17.SelectAll();
         }
-        else if (!int.TryParse(this.fpTextBox17.Text, out this.charFP17) || this.charFP17 < minHPFP)
+        else if (!int.TryParse(this.fpTextBox17.Text, out int fp) || fp < minHPFP)
         {
             System.Windows.Forms.MessageBox.Show("     FP must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.fpTextBox17.Focus();
             this.fpTextBox17.SelectAll();
         }
-        else if (!int.TryParse(this.moveTextBox17.Text, out this.charMove17) || this.charMove17 < minHPFP)
+        else if (!int.TryParse(this.moveTextBox17.Text, out int move) || move < minHPFP)
         {
             System.Windows.Forms.MessageBox.Show("     Move must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.moveTextBox17.Focus();
             this.moveTextBox17.SelectAll();
         }
-        else if (!int.TryParse(this.dodgeTextBox17.Text, out this.charDodge17) || this.charDodge17 < 1)
+        else if (!int.TryParse(this.dodgeTextBox17.Text, out int dodge) || dodge < 1)
         {
             System.Windows.Forms.MessageBox.Show("     Dodge must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.dodgeTextBox17.Focus();
@@ -598,6 +600,7 @@ public partial class Form1 : System.Windows.Forms.Form
 
             this.lockInputBoxes17(sender, e);
 
+            this.charHP17 = hp; this.charFP17 = fp; this.charMove17 = move; this.charDodge17 = dodge;
             this.curHP17 = this.charHP17;
             this.curFP17 = this.charFP17;
             this.curHPLabel17.Text = this.curHP17.ToString();
@@ -819,30 +822,30 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             msgBoxResult = System.Windows.Forms.MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
         }
-        if (this.characterNameTextBox18.Text == "")
+        if (this.characterNameTextBox18.Text == "" && !this.energyReserveCheckBox18.Checked)
         {
             System.Windows.Forms.MessageBox.Show("     Please enter a character name", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.characterNameTextBox18.Focus();
         }
-        else if (!int.TryParse(this.hpTextBox18.Text, out this.charHP18) || this.charHP18 < minHPFP)
+        else if (!int.TryParse(this.hpTextBox18.Text, out int hp) || hp < minHPFP)
         {
             System.Windows.Forms.MessageBox.Show("     HP must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.hpTextBox18.Focus();
             this.hpTextBox18.SelectAll();
         }
-        else if (!int.TryParse(this.fpTextBox18.Text, out this.charFP18) || this.charFP18 < minHPFP)
+        else if (!int.TryParse(this.fpTextBox18.Text, out int fp) || fp < minHPFP)
         {
             System.Windows.Forms.MessageBox.Show("     FP must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.fpTextBox18.Focus();
             this.fpTextBox18.SelectAll();
         }
-        else if (!int.TryParse(this.moveTextBox18.Text, out this.charMove18) || this.charMove18 < minHPFP)
+        else if (!int.TryParse(this.moveTextBox18.Text, out int move) || move < minHPFP)
         {
             System.Windows.Forms.MessageBox.Show("     Move must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.moveTextBox18.Focus();
             this.moveTextBox18.SelectAll();
         }
-        else if (!int.TryParse(this.dodgeTextBox18.Text, out this.charDodge18) || this.charDodge18 < 1)
+        else if (!int.TryParse(this.dodgeTextBox18.Text, out int dodge) || dodge < 1)
         {
             System.Windows.Forms.MessageBox.Show("     Dodge must be numeric", "Data Entry Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             this.dodgeTextBox18.Focus();
@@ -854,6 +857,7 @@ public partial class Form1 : System.Windows.Forms.Form
 
             this.lockInputBoxes18(sender, e);
 
+            this.charHP18 = hp; this.charFP18 = fp; this.charMove18 = move; this.charDodge18 = dodge;
             this.curHP18 = this.charHP18;
             this.curFP18 = this.charFP18;
             this.curHPLabel18.Text = this.curHP18.ToString();

@@ -219,34 +219,34 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             // we didnt enter name? dumbass!
-            if (characterNameTextBox19.Text == "")
+            if (characterNameTextBox19.Text == "" && !energyReserveCheckBox19.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 characterNameTextBox19.Focus();
             }
             // checking to make sure they entered a number!  gee this is going to be fun!
-            else if (!(int.TryParse(hpTextBox19.Text, out charHP19) && charHP19 >= minSetVal))
+            else if (!(int.TryParse(hpTextBox19.Text, out int hp) && hp >= minSetVal))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox19.Focus();
                 hpTextBox19.SelectAll();
             }
             // checking to make sure they entered a number!  gee this is going to be fun!
-            else if (!(int.TryParse(fpTextBox19.Text, out charFP19) && charFP19 >= minSetVal))
+            else if (!(int.TryParse(fpTextBox19.Text, out int fp) && fp >= minSetVal))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox19.Focus();
                 fpTextBox19.SelectAll();
             }
             // checking to make sure they entered a number!  gee this is going to be fun!
-            else if (!(int.TryParse(moveTextBox19.Text, out charMove19) && charMove19 >= minSetVal))
+            else if (!(int.TryParse(moveTextBox19.Text, out int move) && move >= minSetVal))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox19.Focus();
                 moveTextBox19.SelectAll();
             }
             // checking to make sure they entered a number!  gee this is going to be fun!
-            else if (!(int.TryParse(dodgeTextBox19.Text, out charDodge19) && charDodge19 >= 1))
+            else if (!(int.TryParse(dodgeTextBox19.Text, out int dodge) && dodge >= 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dodgeTextBox19.Focus();
@@ -259,6 +259,7 @@ namespace GURPS_HP_and_FP_Tracker
                 setCharButton19.Text = "Reset";
                 lockInputBoxes19(sender, e);
 
+                charHP19 = hp; charFP19 = fp; charMove19 = move; charDodge19 = dodge;
                 // Setting or resetting always restores the current values to full base values.
                 curHP19 = charHP19;
                 curFP19 = charFP19;
@@ -598,34 +599,34 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             // we didnt enter name? dumbass!
-            if (characterNameTextBox20.Text == "")
+            if (characterNameTextBox20.Text == "" && !energyReserveCheckBox20.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 characterNameTextBox20.Focus();
             }
             // checking to make sure they entered a number!  gee this is going to be fun!
-            else if (!(int.TryParse(hpTextBox20.Text, out charHP20) && charHP20 >= minSetVal))
+            else if (!(int.TryParse(hpTextBox20.Text, out int hp) && hp >= minSetVal))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox20.Focus();
                 hpTextBox20.SelectAll();
             }
             // checking to make sure they entered a number!  gee this is going to be fun!
-            else if (!(int.TryParse(fpTextBox20.Text, out charFP20) && charFP20 >= minSetVal))
+            else if (!(int.TryParse(fpTextBox20.Text, out int fp) && fp >= minSetVal))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox20.Focus();
                 fpTextBox20.SelectAll();
             }
             // checking to make sure they entered a number!  gee this is going to be fun!
-            else if (!(int.TryParse(moveTextBox20.Text, out charMove20) && charMove20 >= minSetVal))
+            else if (!(int.TryParse(moveTextBox20.Text, out int move) && move >= minSetVal))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox20.Focus();
                 moveTextBox20.SelectAll();
             }
             // checking to make sure they entered a number!  gee this is going to be fun!
-            else if (!(int.TryParse(dodgeTextBox20.Text, out charDodge20) && charDodge20 >= 1))
+            else if (!(int.TryParse(dodgeTextBox20.Text, out int dodge) && dodge >= 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dodgeTextBox20.Focus();
@@ -638,6 +639,7 @@ namespace GURPS_HP_and_FP_Tracker
                 setCharButton20.Text = "Reset";
                 lockInputBoxes20(sender, e);
 
+                charHP20 = hp; charFP20 = fp; charMove20 = move; charDodge20 = dodge;
                 // Setting or resetting always restores the current values to full base values.
                 curHP20 = charHP20;
                 curFP20 = charFP20;
@@ -971,34 +973,34 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             // we didnt enter name? dumbass!
-            if (characterNameTextBox21.Text == "")
+            if (characterNameTextBox21.Text == "" && !energyReserveCheckBox21.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 characterNameTextBox21.Focus();
             }
             // checking to make sure they entered a number!  gee this is going to be fun!
-            else if (!(int.TryParse(hpTextBox21.Text, out charHP21) && charHP21 >= minSetVal))
+            else if (!(int.TryParse(hpTextBox21.Text, out int hp) && hp >= minSetVal))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox21.Focus();
                 hpTextBox21.SelectAll();
             }
             // checking to make sure they entered a number!  gee this is going to be fun!
-            else if (!(int.TryParse(fpTextBox21.Text, out charFP21) && charFP21 >= minSetVal))
+            else if (!(int.TryParse(fpTextBox21.Text, out int fp) && fp >= minSetVal))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox21.Focus();
                 fpTextBox21.SelectAll();
             }
             // checking to make sure they entered a number!  gee this is going to be fun!
-            else if (!(int.TryParse(moveTextBox21.Text, out charMove21) && charMove21 >= minSetVal))
+            else if (!(int.TryParse(moveTextBox21.Text, out int move) && move >= minSetVal))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox21.Focus();
                 moveTextBox21.SelectAll();
             }
             // checking to make sure they entered a number!  gee this is going to be fun!
-            else if (!(int.TryParse(dodgeTextBox21.Text, out charDodge21) && charDodge21 >= 1))
+            else if (!(int.TryParse(dodgeTextBox21.Text, out int dodge) && dodge >= 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dodgeTextBox21.Focus();
@@ -1011,6 +1013,7 @@ namespace GURPS_HP_and_FP_Tracker
                 setCharButton21.Text = "Reset";
                 lockInputBoxes21(sender, e);
 
+                charHP21 = hp; charFP21 = fp; charMove21 = move; charDodge21 = dodge;
                 // Setting or resetting always restores the current values to full base values.
                 curHP21 = charHP21;
                 curFP21 = charFP21;

@@ -37,9 +37,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             // The checks run in order and stop at the first failure, focusing the offending box.
-            // TryParse writes the char fields even when a later check fails, so base values can
-            // change without a reset.
-            if (characterNameTextBox22.Text == "")
+            if (characterNameTextBox22.Text == "" && !energyReserveCheckBox22.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -47,7 +45,7 @@ namespace GURPS_HP_and_FP_Tracker
 
                 characterNameTextBox22.Focus();
             }
-            else if (!int.TryParse(hpTextBox22.Text, out charHP22) || charHP22 < Min_Stat)
+            else if (!int.TryParse(hpTextBox22.Text, out int hp) || hp < Min_Stat)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -56,7 +54,7 @@ namespace GURPS_HP_and_FP_Tracker
                 hpTextBox22.Focus();
                 hpTextBox22.SelectAll();
             }
-            else if (!int.TryParse(fpTextBox22.Text, out charFP22) || charFP22 < Min_Stat)
+            else if (!int.TryParse(fpTextBox22.Text, out int fp) || fp < Min_Stat)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -65,7 +63,7 @@ namespace GURPS_HP_and_FP_Tracker
                 fpTextBox22.Focus();
                 fpTextBox22.SelectAll();
             }
-            else if (!int.TryParse(moveTextBox22.Text, out charMove22) || charMove22 < Min_Stat)
+            else if (!int.TryParse(moveTextBox22.Text, out int move) || move < Min_Stat)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -74,7 +72,7 @@ namespace GURPS_HP_and_FP_Tracker
                 moveTextBox22.Focus();
                 moveTextBox22.SelectAll();
             }
-            else if (!int.TryParse(dodgeTextBox22.Text, out charDodge22) || charDodge22 < 1)
+            else if (!int.TryParse(dodgeTextBox22.Text, out int dodge) || dodge < 1)
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -93,6 +91,7 @@ namespace GURPS_HP_and_FP_Tracker
                 // from them.
                 lockInputBoxes22(sender, e);
 
+                charHP22 = hp; charFP22 = fp; charMove22 = move; charDodge22 = dodge;
                 curHP22 = charHP22;
                 curFP22 = charFP22;
 
@@ -317,7 +316,7 @@ namespace GURPS_HP_and_FP_Tracker
                           MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
 
-            if (characterNameTextBox23.Text == "")
+            if (characterNameTextBox23.Text == "" && !energyReserveCheckBox23.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -325,7 +324,7 @@ namespace GURPS_HP_and_FP_Tracker
 
                 characterNameTextBox23.Focus();
             }
-            else if (!int.TryParse(hpTextBox23.Text, out charHP23) || charHP23 < Min_Stat)
+            else if (!int.TryParse(hpTextBox23.Text, out int hp) || hp < Min_Stat)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -334,7 +333,7 @@ namespace GURPS_HP_and_FP_Tracker
                 hpTextBox23.Focus();
                 hpTextBox23.SelectAll();
             }
-            else if (!int.TryParse(fpTextBox23.Text, out charFP23) || charFP23 < Min_Stat)
+            else if (!int.TryParse(fpTextBox23.Text, out int fp) || fp < Min_Stat)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -343,7 +342,7 @@ namespace GURPS_HP_and_FP_Tracker
                 fpTextBox23.Focus();
                 fpTextBox23.SelectAll();
             }
-            else if (!int.TryParse(moveTextBox23.Text, out charMove23) || charMove23 < Min_Stat)
+            else if (!int.TryParse(moveTextBox23.Text, out int move) || move < Min_Stat)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -352,7 +351,7 @@ namespace GURPS_HP_and_FP_Tracker
                 moveTextBox23.Focus();
                 moveTextBox23.SelectAll();
             }
-            else if (!int.TryParse(dodgeTextBox23.Text, out charDodge23) || charDodge23 < 1)
+            else if (!int.TryParse(dodgeTextBox23.Text, out int dodge) || dodge < 1)
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -367,6 +366,7 @@ namespace GURPS_HP_and_FP_Tracker
 
                 lockInputBoxes23(sender, e);
 
+                charHP23 = hp; charFP23 = fp; charMove23 = move; charDodge23 = dodge;
                 curHP23 = charHP23;
                 curFP23 = charFP23;
 
@@ -634,7 +634,7 @@ namespace GURPS_HP_and_FP_Tracker
                           MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
 
-            if (characterNameTextBox24.Text == "")
+            if (characterNameTextBox24.Text == "" && !energyReserveCheckBox24.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -642,7 +642,7 @@ namespace GURPS_HP_and_FP_Tracker
 
                 characterNameTextBox24.Focus();
             }
-            else if (!int.TryParse(hpTextBox24.Text, out charHP24) || charHP24 < Min_Stat)
+            else if (!int.TryParse(hpTextBox24.Text, out int hp) || hp < Min_Stat)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -651,7 +651,7 @@ namespace GURPS_HP_and_FP_Tracker
                 hpTextBox24.Focus();
                 hpTextBox24.SelectAll();
             }
-            else if (!int.TryParse(fpTextBox24.Text, out charFP24) || charFP24 < Min_Stat)
+            else if (!int.TryParse(fpTextBox24.Text, out int fp) || fp < Min_Stat)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -660,7 +660,7 @@ namespace GURPS_HP_and_FP_Tracker
                 fpTextBox24.Focus();
                 fpTextBox24.SelectAll();
             }
-            else if (!int.TryParse(moveTextBox24.Text, out charMove24) || charMove24 < Min_Stat)
+            else if (!int.TryParse(moveTextBox24.Text, out int move) || move < Min_Stat)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -669,7 +669,7 @@ namespace GURPS_HP_and_FP_Tracker
                 moveTextBox24.Focus();
                 moveTextBox24.SelectAll();
             }
-            else if (!int.TryParse(dodgeTextBox24.Text, out charDodge24) || charDodge24 < 1)
+            else if (!int.TryParse(dodgeTextBox24.Text, out int dodge) || dodge < 1)
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -684,6 +684,7 @@ namespace GURPS_HP_and_FP_Tracker
 
                 lockInputBoxes24(sender, e);
 
+                charHP24 = hp; charFP24 = fp; charMove24 = move; charDodge24 = dodge;
                 curHP24 = charHP24;
                 curFP24 = charFP24;
 
@@ -983,7 +984,7 @@ namespace GURPS_HP_and_FP_Tracker
                           MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
 
-            if (characterNameTextBox25.Text == "")
+            if (characterNameTextBox25.Text == "" && !energyReserveCheckBox25.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -991,7 +992,7 @@ namespace GURPS_HP_and_FP_Tracker
 
                 characterNameTextBox25.Focus();
             }
-            else if (!int.TryParse(hpTextBox25.Text, out charHP25) || charHP25 < Min_Stat)
+            else if (!int.TryParse(hpTextBox25.Text, out int hp) || hp < Min_Stat)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -1000,7 +1001,7 @@ namespace GURPS_HP_and_FP_Tracker
                 hpTextBox25.Focus();
                 hpTextBox25.SelectAll();
             }
-            else if (!int.TryParse(fpTextBox25.Text, out charFP25) || charFP25 < Min_Stat)
+            else if (!int.TryParse(fpTextBox25.Text, out int fp) || fp < Min_Stat)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -1009,7 +1010,7 @@ namespace GURPS_HP_and_FP_Tracker
                 fpTextBox25.Focus();
                 fpTextBox25.SelectAll();
             }
-            else if (!int.TryParse(moveTextBox25.Text, out charMove25) || charMove25 < Min_Stat)
+            else if (!int.TryParse(moveTextBox25.Text, out int move) || move < Min_Stat)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -1018,7 +1019,7 @@ namespace GURPS_HP_and_FP_Tracker
                 moveTextBox25.Focus();
                 moveTextBox25.SelectAll();
             }
-            else if (!int.TryParse(dodgeTextBox25.Text, out charDodge25) || charDodge25 < 1)
+            else if (!int.TryParse(dodgeTextBox25.Text, out int dodge) || dodge < 1)
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -1033,6 +1034,7 @@ namespace GURPS_HP_and_FP_Tracker
 
                 lockInputBoxes25(sender, e);
 
+                charHP25 = hp; charFP25 = fp; charMove25 = move; charDodge25 = dodge;
                 // Base values are copied to current only after a successful, confirmed Set/Reset.
                 curHP25 = charHP25;
                 curFP25 = charFP25;

@@ -163,39 +163,37 @@ namespace GURPS_HP_and_FP_Tracker {
                 testChoice = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?",
                     "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
-            // Checks run in order and stop at the first failure, focusing the bad box. TryParse
-            // writes its out field even on failure (it stores 0), so the char fields checked so
-            // far hold the new text, not the last accepted values.
-            if (characterNameTextBox26.Text == "") {
+            // Checks run in order and stop at the first failure, focusing the bad box.
+            if (characterNameTextBox26.Text == "" && !energyReserveCheckBox26.Checked) {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 characterNameTextBox26.Focus();
-            } else if (!(int.TryParse(hpTextBox26.Text, out charHP26)) || charHP26 < baseStatResults) {
+            } else if (!(int.TryParse(hpTextBox26.Text, out int hp)) || hp < baseStatResults) {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 hpTextBox26.Focus();
                 hpTextBox26.SelectAll();
-            } else if (!(int.TryParse(fpTextBox26.Text, out charFP26)) || charFP26 < baseStatResults) {
+            } else if (!(int.TryParse(fpTextBox26.Text, out int fp)) || fp < baseStatResults) {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 fpTextBox26.Focus();
                 fpTextBox26.SelectAll();
-            } else if (!(int.TryParse(moveTextBox26.Text, out charMove26)) || charMove26 < baseStatResults) {
+            } else if (!(int.TryParse(moveTextBox26.Text, out int move)) || move < baseStatResults) {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 moveTextBox26.Focus();
                 moveTextBox26.SelectAll();
-            } else if (!(int.TryParse(dodgeTextBox26.Text, out charDodge26)) || charDodge26 < 1) {
+            } else if (!(int.TryParse(dodgeTextBox26.Text, out int dodge)) || dodge < 1) {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 dodgeTextBox26.Focus();
                 dodgeTextBox26.SelectAll();
             } else if (testChoice == DialogResult.Yes) {
                 // This runs only when every field is valid and any reset was confirmed. Answering
-                // No leaves the current HP and FP untouched, though the char fields already hold
-                // the parsed input.
+                // No leaves the current and base values untouched.
                 setCharButton26.Text = "Reset";
                 lockInputBoxes26(sender, e);
+                charHP26 = hp; charFP26 = fp; charMove26 = move; charDodge26 = dodge;
                 // Current values restart at full base values on every Set or Reset.
                 curHP26 = charHP26;
                 curFP26 = charFP26;
@@ -416,26 +414,26 @@ namespace GURPS_HP_and_FP_Tracker {
                 testChoice = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?",
                     "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
-            if (characterNameTextBox27.Text == "") {
+            if (characterNameTextBox27.Text == "" && !energyReserveCheckBox27.Checked) {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 characterNameTextBox27.Focus();
-            } else if (!(int.TryParse(hpTextBox27.Text, out charHP27)) || charHP27 < baseStatResults) {
+            } else if (!(int.TryParse(hpTextBox27.Text, out int hp)) || hp < baseStatResults) {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 hpTextBox27.Focus();
                 hpTextBox27.SelectAll();
-            } else if (!(int.TryParse(fpTextBox27.Text, out charFP27)) || charFP27 < baseStatResults) {
+            } else if (!(int.TryParse(fpTextBox27.Text, out int fp)) || fp < baseStatResults) {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 fpTextBox27.Focus();
                 fpTextBox27.SelectAll();
-            } else if (!(int.TryParse(moveTextBox27.Text, out charMove27)) || charMove27 < baseStatResults) {
+            } else if (!(int.TryParse(moveTextBox27.Text, out int move)) || move < baseStatResults) {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 moveTextBox27.Focus();
                 moveTextBox27.SelectAll();
-            } else if (!(int.TryParse(dodgeTextBox27.Text, out charDodge27)) || charDodge27 < 1) {
+            } else if (!(int.TryParse(dodgeTextBox27.Text, out int dodge)) || dodge < 1) {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 dodgeTextBox27.Focus();
@@ -443,6 +441,7 @@ namespace GURPS_HP_and_FP_Tracker {
             } else if (testChoice == DialogResult.Yes) {
                 setCharButton27.Text = "Reset";
                 lockInputBoxes27(sender, e);
+                charHP27 = hp; charFP27 = fp; charMove27 = move; charDodge27 = dodge;
                 curHP27 = charHP27;
                 curFP27 = charFP27;
                 curHPLabel27.Text = curHP27.ToString();
@@ -635,26 +634,26 @@ namespace GURPS_HP_and_FP_Tracker {
                 testChoice = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?",
                     "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
-            if (characterNameTextBox28.Text == "") {
+            if (characterNameTextBox28.Text == "" && !energyReserveCheckBox28.Checked) {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 characterNameTextBox28.Focus();
-            } else if (!(int.TryParse(hpTextBox28.Text, out charHP28)) || charHP28 < baseStatResults) {
+            } else if (!(int.TryParse(hpTextBox28.Text, out int hp)) || hp < baseStatResults) {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 hpTextBox28.Focus();
                 hpTextBox28.SelectAll();
-            } else if (!(int.TryParse(fpTextBox28.Text, out charFP28)) || charFP28 < baseStatResults) {
+            } else if (!(int.TryParse(fpTextBox28.Text, out int fp)) || fp < baseStatResults) {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 fpTextBox28.Focus();
                 fpTextBox28.SelectAll();
-            } else if (!(int.TryParse(moveTextBox28.Text, out charMove28)) || charMove28 < baseStatResults) {
+            } else if (!(int.TryParse(moveTextBox28.Text, out int move)) || move < baseStatResults) {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 moveTextBox28.Focus();
                 moveTextBox28.SelectAll();
-            } else if (!(int.TryParse(dodgeTextBox28.Text, out charDodge28)) || charDodge28 < 1) {
+            } else if (!(int.TryParse(dodgeTextBox28.Text, out int dodge)) || dodge < 1) {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 dodgeTextBox28.Focus();
@@ -662,6 +661,7 @@ namespace GURPS_HP_and_FP_Tracker {
             } else if (testChoice == DialogResult.Yes) {
                 setCharButton28.Text = "Reset";
                 lockInputBoxes28(sender, e);
+                charHP28 = hp; charFP28 = fp; charMove28 = move; charDodge28 = dodge;
                 curHP28 = charHP28;
                 curFP28 = charFP28;
                 curHPLabel28.Text = curHP28.ToString();

@@ -24,30 +24,30 @@ namespace GURPS_HP_and_FP_Tracker
 			if (lockCheckBox29.Checked && setCharButton29.Text == "Reset")
 				resetDialogResult = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", System.Windows.Forms.MessageBoxButtons.YesNo,System.Windows.Forms.MessageBoxIcon.Question);
 		
-			if (characterNameTextBox29.Text == "")
+			if (characterNameTextBox29.Text == "" && !energyReserveCheckBox29.Checked)
 			{
 				MessageBox.Show("     Please enter a character name", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				characterNameTextBox29.Focus();
 			}
-			else if (!int.TryParse(hpTextBox29.Text, out charHP29) || charHP29 < minimumValue)
+			else if (!int.TryParse(hpTextBox29.Text, out int hp) || hp < minimumValue)
 			{
 				MessageBox.Show("     HP must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				hpTextBox29.Focus();
 				hpTextBox29.SelectAll();
 			}
-			else if (!int.TryParse(fpTextBox29.Text, out charFP29) || charFP29 < minimumValue)
+			else if (!int.TryParse(fpTextBox29.Text, out int fp) || fp < minimumValue)
 			{
 				MessageBox.Show("     FP must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				fpTextBox29.Focus();
 				fpTextBox29.SelectAll();
 			}
-			else if (!int.TryParse(moveTextBox29.Text, out charMove29) || charMove29 < minimumValue)
+			else if (!int.TryParse(moveTextBox29.Text, out int move) || move < minimumValue)
 			{
 				MessageBox.Show("     Move must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				moveTextBox29.Focus();
 				moveTextBox29.SelectAll();
 			}
-			else if (!int.TryParse(dodgeTextBox29.Text, out charDodge29) || charDodge29 < 1)
+			else if (!int.TryParse(dodgeTextBox29.Text, out int dodge) || dodge < 1)
 			{
 				MessageBox.Show("     Dodge must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				dodgeTextBox29.Focus();
@@ -61,6 +61,7 @@ namespace GURPS_HP_and_FP_Tracker
 				// Locking also ticks the lock checkbox, which fires its CheckedChanged handler and
 				// locks the inputs again, so the result is the same.
 				lockInputBoxes29(sender, e);
+				charHP29 = hp; charFP29 = fp; charMove29 = move; charDodge29 = dodge;
 				// Current HP and FP go back to the new base values; Move and Dodge are shown only
 				// through the derived values in updateLabels29.
 				curHP29 = charHP29;
@@ -303,30 +304,30 @@ namespace GURPS_HP_and_FP_Tracker
 			if (lockCheckBox30.Checked && setCharButton30.Text == "Reset")
 				resetDialogResult = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", System.Windows.Forms.MessageBoxButtons.YesNo,System.Windows.Forms.MessageBoxIcon.Question);
 		
-			if (characterNameTextBox30.Text == "")
+			if (characterNameTextBox30.Text == "" && !energyReserveCheckBox30.Checked)
 			{
 				MessageBox.Show("     Please enter a character name", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				characterNameTextBox30.Focus();
 			}
-			else if (!int.TryParse(hpTextBox30.Text, out charHP30) || charHP30 < minimumValue)
+			else if (!int.TryParse(hpTextBox30.Text, out int hp) || hp < minimumValue)
 			{
 				MessageBox.Show("     HP must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				hpTextBox30.Focus();
 				hpTextBox30.SelectAll();
 			}
-			else if (!int.TryParse(fpTextBox30.Text, out charFP30) || charFP30 < minimumValue)
+			else if (!int.TryParse(fpTextBox30.Text, out int fp) || fp < minimumValue)
 			{
 				MessageBox.Show("     FP must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				fpTextBox30.Focus();
 				fpTextBox30.SelectAll();
 			}
-			else if (!int.TryParse(moveTextBox30.Text, out charMove30) || charMove30 < minimumValue)
+			else if (!int.TryParse(moveTextBox30.Text, out int move) || move < minimumValue)
 			{
 				MessageBox.Show("     Move must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				moveTextBox30.Focus();
 				moveTextBox30.SelectAll();
 			}
-			else if (!int.TryParse(dodgeTextBox30.Text, out charDodge30) || charDodge30 < 1)
+			else if (!int.TryParse(dodgeTextBox30.Text, out int dodge) || dodge < 1)
 			{
 				MessageBox.Show("     Dodge must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				dodgeTextBox30.Focus();
@@ -338,6 +339,7 @@ namespace GURPS_HP_and_FP_Tracker
 				
 				setCharButton30.Text = "Reset"; //change buttons text to allow toggle for reset
 				lockInputBoxes30(sender, e);
+				charHP30 = hp; charFP30 = fp; charMove30 = move; charDodge30 = dodge;
 				curHP30 = charHP30;
 				curFP30 = charFP30;
 				curHPLabel30.Text = curHP30.ToString();
@@ -539,30 +541,30 @@ namespace GURPS_HP_and_FP_Tracker
 			if (lockCheckBox31.Checked && setCharButton31.Text == "Reset")
 				resetDialogResult = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", System.Windows.Forms.MessageBoxButtons.YesNo,System.Windows.Forms.MessageBoxIcon.Question);
 		
-			if (characterNameTextBox31.Text == "")
+			if (characterNameTextBox31.Text == "" && !energyReserveCheckBox31.Checked)
 			{
 				MessageBox.Show("     Please enter a character name", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				characterNameTextBox31.Focus();
 			}
-			else if (!int.TryParse(hpTextBox31.Text, out charHP31) || charHP31 < minimumValue)
+			else if (!int.TryParse(hpTextBox31.Text, out int hp) || hp < minimumValue)
 			{
 				MessageBox.Show("     HP must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				hpTextBox31.Focus();
 				hpTextBox31.SelectAll();
 			}
-			else if (!int.TryParse(fpTextBox31.Text, out charFP31) || charFP31 < minimumValue)
+			else if (!int.TryParse(fpTextBox31.Text, out int fp) || fp < minimumValue)
 			{
 				MessageBox.Show("     FP must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				fpTextBox31.Focus();
 				fpTextBox31.SelectAll();
 			}
-			else if (!int.TryParse(moveTextBox31.Text, out charMove31) || charMove31 < minimumValue)
+			else if (!int.TryParse(moveTextBox31.Text, out int move) || move < minimumValue)
 			{
 				MessageBox.Show("     Move must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				moveTextBox31.Focus();
 				moveTextBox31.SelectAll();
 			}
-			else if (!int.TryParse(dodgeTextBox31.Text, out charDodge31) || charDodge31 < 1)
+			else if (!int.TryParse(dodgeTextBox31.Text, out int dodge) || dodge < 1)
 			{
 				MessageBox.Show("     Dodge must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				dodgeTextBox31.Focus();
@@ -574,6 +576,7 @@ namespace GURPS_HP_and_FP_Tracker
 				
 				setCharButton31.Text = "Reset"; //change buttons text to allow toggle for reset
 				lockInputBoxes31(sender, e);
+				charHP31 = hp; charFP31 = fp; charMove31 = move; charDodge31 = dodge;
 				curHP31 = charHP31;
 				curFP31 = charFP31;
 				curHPLabel31.Text = curHP31.ToString();
@@ -774,30 +777,30 @@ namespace GURPS_HP_and_FP_Tracker
 			if (lockCheckBox32.Checked && setCharButton32.Text == "Reset")
 				resetDialogResult = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", System.Windows.Forms.MessageBoxButtons.YesNo,System.Windows.Forms.MessageBoxIcon.Question);
 		
-			if (characterNameTextBox32.Text == "")
+			if (characterNameTextBox32.Text == "" && !energyReserveCheckBox32.Checked)
 			{
 				MessageBox.Show("     Please enter a character name", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				characterNameTextBox32.Focus();
 			}
-			else if (!int.TryParse(hpTextBox32.Text, out charHP32) || charHP32 < minimumValue)
+			else if (!int.TryParse(hpTextBox32.Text, out int hp) || hp < minimumValue)
 			{
 				MessageBox.Show("     HP must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				hpTextBox32.Focus();
 				hpTextBox32.SelectAll();
 			}
-			else if (!int.TryParse(fpTextBox32.Text, out charFP32) || charFP32 < minimumValue)
+			else if (!int.TryParse(fpTextBox32.Text, out int fp) || fp < minimumValue)
 			{
 				MessageBox.Show("     FP must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				fpTextBox32.Focus();
 				fpTextBox32.SelectAll();
 			}
-			else if (!int.TryParse(moveTextBox32.Text, out charMove32) || charMove32 < minimumValue)
+			else if (!int.TryParse(moveTextBox32.Text, out int move) || move < minimumValue)
 			{
 				MessageBox.Show("     Move must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				moveTextBox32.Focus();
 				moveTextBox32.SelectAll();
 			}
-			else if (!int.TryParse(dodgeTextBox32.Text, out charDodge32) || charDodge32 < 1)
+			else if (!int.TryParse(dodgeTextBox32.Text, out int dodge) || dodge < 1)
 			{
 				MessageBox.Show("     Dodge must be numeric", "Data Entry Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
 				dodgeTextBox32.Focus();
@@ -809,6 +812,7 @@ namespace GURPS_HP_and_FP_Tracker
 				
 				setCharButton32.Text = "Reset"; //change buttons text to allow toggle for reset
 				lockInputBoxes32(sender, e);
+				charHP32 = hp; charFP32 = fp; charMove32 = move; charDodge32 = dodge;
 				curHP32 = charHP32;
 				curFP32 = charFP32;
 				curHPLabel32.Text = curHP32.ToString();

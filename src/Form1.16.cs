@@ -194,32 +194,31 @@ namespace GURPS_HP_and_FP_Tracker
                 // unlocked or not yet set.
                 result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
-            // The name is required even for an energy reserve, whose name box is hidden. It must
-            // be filled in before toggling.
-            if (characterNameTextBox33.Text == "")
+            // An energy reserve, whose name box is hidden, needs no name.
+            if (characterNameTextBox33.Text == "" && !energyReserveCheckBox33.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 characterNameTextBox33.Focus();
             }
-            else if (!(int.TryParse(hpTextBox33.Text, out charHP33)) || charHP33 < minValue)
+            else if (!(int.TryParse(hpTextBox33.Text, out int hp)) || hp < minValue)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox33.Focus();
                 hpTextBox33.SelectAll();
             }
-            else if (!(int.TryParse(fpTextBox33.Text, out charFP33)) || charFP33 < minValue)
+            else if (!(int.TryParse(fpTextBox33.Text, out int fp)) || fp < minValue)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox33.Focus();
                 fpTextBox33.SelectAll();
             }
-            else if (!(int.TryParse(moveTextBox33.Text, out charMove33)) || charMove33 < minValue)
+            else if (!(int.TryParse(moveTextBox33.Text, out int move)) || move < minValue)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox33.Focus();
                 moveTextBox33.SelectAll();
             }
-            else if (!(int.TryParse(dodgeTextBox33.Text, out charDodge33)) || (charDodge33 < 1))
+            else if (!(int.TryParse(dodgeTextBox33.Text, out int dodge)) || (dodge < 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dodgeTextBox33.Focus();
@@ -233,6 +232,7 @@ namespace GURPS_HP_and_FP_Tracker
                 // Locking here also ticks the lock box. Unlocking later leaves the caption as
                 // "Reset", so the next Set still asks for confirmation.
                 this.lockInputBoxes33(sender, e);
+                charHP33 = hp; charFP33 = fp; charMove33 = move; charDodge33 = dodge;
                 // Current values restart at the base values, which also clears any negative HP or
                 // FP.
                 curHP33 = charHP33;
@@ -522,30 +522,30 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
-            if (characterNameTextBox34.Text == "")
+            if (characterNameTextBox34.Text == "" && !energyReserveCheckBox34.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 characterNameTextBox34.Focus();
             }
-            else if (!(int.TryParse(hpTextBox34.Text, out charHP34)) || charHP34 < minValue)
+            else if (!(int.TryParse(hpTextBox34.Text, out int hp)) || hp < minValue)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox34.Focus();
                 hpTextBox34.SelectAll();
             }
-            else if (!(int.TryParse(fpTextBox34.Text, out charFP34)) || charFP34 < minValue)
+            else if (!(int.TryParse(fpTextBox34.Text, out int fp)) || fp < minValue)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox34.Focus();
                 fpTextBox34.SelectAll();
             }
-            else if (!(int.TryParse(moveTextBox34.Text, out charMove34)) || charMove34 < minValue)
+            else if (!(int.TryParse(moveTextBox34.Text, out int move)) || move < minValue)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox34.Focus();
                 moveTextBox34.SelectAll();
             }
-            else if (!(int.TryParse(dodgeTextBox34.Text, out charDodge34)) || (charDodge34 < 1))
+            else if (!(int.TryParse(dodgeTextBox34.Text, out int dodge)) || (dodge < 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dodgeTextBox34.Focus();
@@ -555,6 +555,7 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 setCharButton34.Text = "Reset";
                 this.lockInputBoxes34(sender, e);
+                charHP34 = hp; charFP34 = fp; charMove34 = move; charDodge34 = dodge;
                 curHP34 = charHP34;
                 curFP34 = charFP34;
                 curHPLabel34.Text = curHP34.ToString();
@@ -798,30 +799,30 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
-            if (characterNameTextBox35.Text == "")
+            if (characterNameTextBox35.Text == "" && !energyReserveCheckBox35.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 characterNameTextBox35.Focus();
             }
-            else if (!(int.TryParse(hpTextBox35.Text, out charHP35)) || charHP35 < minValue)
+            else if (!(int.TryParse(hpTextBox35.Text, out int hp)) || hp < minValue)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox35.Focus();
                 hpTextBox35.SelectAll();
             }
-            else if (!(int.TryParse(fpTextBox35.Text, out charFP35)) || charFP35 < minValue)
+            else if (!(int.TryParse(fpTextBox35.Text, out int fp)) || fp < minValue)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox35.Focus();
                 fpTextBox35.SelectAll();
             }
-            else if (!(int.TryParse(moveTextBox35.Text, out charMove35)) || charMove35 < minValue)
+            else if (!(int.TryParse(moveTextBox35.Text, out int move)) || move < minValue)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox35.Focus();
                 moveTextBox35.SelectAll();
             }
-            else if (!(int.TryParse(dodgeTextBox35.Text, out charDodge35)) || (charDodge35 < 1))
+            else if (!(int.TryParse(dodgeTextBox35.Text, out int dodge)) || (dodge < 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dodgeTextBox35.Focus();
@@ -831,6 +832,7 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 setCharButton35.Text = "Reset";
                 this.lockInputBoxes35(sender, e);
+                charHP35 = hp; charFP35 = fp; charMove35 = move; charDodge35 = dodge;
                 curHP35 = charHP35;
                 curFP35 = charFP35;
                 curHPLabel35.Text = curHP35.ToString();

@@ -22,21 +22,20 @@ namespace GURPS_HP_and_FP_Tracker
                 result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
             //char Name must at least have a value
-            if (characterNameTextBox36.Text == "") { MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); characterNameTextBox36.Focus(); }
+            if (characterNameTextBox36.Text == "" && !energyReserveCheckBox36.Checked) { MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); characterNameTextBox36.Focus(); }
 
             //Character HP must be an integer >= minValue
-            else if (!(int.TryParse(hpTextBox36.Text, out charHP36) && charHP36 >= minValue))
+            else if (!(int.TryParse(hpTextBox36.Text, out int hp) && hp >= minValue))
             {
                 // Only the first failing field is reported and focused. The checks run in order:
-                // name, HP, FP, move, dodge. Each TryParse writes its field as it goes, even when
-                // a later check fails or the reset is declined, and a failed parse writes 0.
+                // name, HP, FP, move, dodge.
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox36.Focus();
                 hpTextBox36.SelectAll();
             }
 
             //Character FP must be an integer >= minValue
-            else if (!(int.TryParse(fpTextBox36.Text, out charFP36) && charFP36 >= minValue))
+            else if (!(int.TryParse(fpTextBox36.Text, out int fp) && fp >= minValue))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox36.Focus();
@@ -44,7 +43,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Character Move must be an integer >= minValue
-            else if (!(int.TryParse(moveTextBox36.Text, out charMove36) && charMove36 >= minValue))
+            else if (!(int.TryParse(moveTextBox36.Text, out int move) && move >= minValue))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox36.Focus();
@@ -52,7 +51,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Character Dodge must be an integer >= 1
-            else if (!(int.TryParse(dodgeTextBox36.Text, out charDodge36) && charDodge36 >= 1))
+            else if (!(int.TryParse(dodgeTextBox36.Text, out int dodge) && dodge >= 1))
             {
                 // Dodge needs at least 1 even for an energy reserve, unlike the other values.
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -67,6 +66,7 @@ namespace GURPS_HP_and_FP_Tracker
                 // Locks the inputs so base values can't be edited while play is tracked. From then
                 // on the button reads "Reset", and the next click asks for confirmation first.
                 lockInputBoxes36(sender, e);
+                charHP36 = hp; charFP36 = fp; charMove36 = move; charDodge36 = dodge;
                 // Current HP and FP go back to the newly validated base values. Move and dodge
                 // have no current value stored here; the label update works them out.
                 curHP36 = charHP36;
@@ -319,10 +319,10 @@ namespace GURPS_HP_and_FP_Tracker
                 result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
             //char Name must at least have a value
-            if (characterNameTextBox37.Text == "") { MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); characterNameTextBox37.Focus(); }
+            if (characterNameTextBox37.Text == "" && !energyReserveCheckBox37.Checked) { MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); characterNameTextBox37.Focus(); }
 
             //Character HP must be an integer >= minValue
-            else if (!(int.TryParse(hpTextBox37.Text, out charHP37) && charHP37 >= minValue))
+            else if (!(int.TryParse(hpTextBox37.Text, out int hp) && hp >= minValue))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox37.Focus();
@@ -330,7 +330,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Character FP must be an integer >= minValue
-            else if (!(int.TryParse(fpTextBox37.Text, out charFP37) && charFP37 >= minValue))
+            else if (!(int.TryParse(fpTextBox37.Text, out int fp) && fp >= minValue))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox37.Focus();
@@ -338,7 +338,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Character Move must be an integer >= minValue
-            else if (!(int.TryParse(moveTextBox37.Text, out charMove37) && charMove37 >= minValue))
+            else if (!(int.TryParse(moveTextBox37.Text, out int move) && move >= minValue))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox37.Focus();
@@ -346,7 +346,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Character Dodge must be an integer >= 1
-            else if (!(int.TryParse(dodgeTextBox37.Text, out charDodge37) && charDodge37 >= 1))
+            else if (!(int.TryParse(dodgeTextBox37.Text, out int dodge) && dodge >= 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dodgeTextBox37.Focus();
@@ -358,6 +358,7 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 setCharButton37.Text = "Reset";
                 lockInputBoxes37(sender, e);
+                charHP37 = hp; charFP37 = fp; charMove37 = move; charDodge37 = dodge;
                 curHP37 = charHP37;
                 curFP37 = charFP37;
                 curHPLabel37.Text = curHP37.ToString();
@@ -544,10 +545,10 @@ namespace GURPS_HP_and_FP_Tracker
                 result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
             //char Name must at least have a value
-            if (characterNameTextBox38.Text == "") { MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); characterNameTextBox38.Focus(); }
+            if (characterNameTextBox38.Text == "" && !energyReserveCheckBox38.Checked) { MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); characterNameTextBox38.Focus(); }
 
             //Character HP must be an integer >= minValue
-            else if (!(int.TryParse(hpTextBox38.Text, out charHP38) && charHP38 >= minValue))
+            else if (!(int.TryParse(hpTextBox38.Text, out int hp) && hp >= minValue))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox38.Focus();
@@ -555,7 +556,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Character FP must be an integer >= minValue
-            else if (!(int.TryParse(fpTextBox38.Text, out charFP38) && charFP38 >= minValue))
+            else if (!(int.TryParse(fpTextBox38.Text, out int fp) && fp >= minValue))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox38.Focus();
@@ -563,7 +564,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Character Move must be an integer >= minValue
-            else if (!(int.TryParse(moveTextBox38.Text, out charMove38) && charMove38 >= minValue))
+            else if (!(int.TryParse(moveTextBox38.Text, out int move) && move >= minValue))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox38.Focus();
@@ -571,7 +572,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Character Dodge must be an integer >= 1
-            else if (!(int.TryParse(dodgeTextBox38.Text, out charDodge38) && charDodge38 >= 1))
+            else if (!(int.TryParse(dodgeTextBox38.Text, out int dodge) && dodge >= 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dodgeTextBox38.Focus();
@@ -583,6 +584,7 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 setCharButton38.Text = "Reset";
                 lockInputBoxes38(sender, e);
+                charHP38 = hp; charFP38 = fp; charMove38 = move; charDodge38 = dodge;
                 curHP38 = charHP38;
                 curFP38 = charFP38;
                 curHPLabel38.Text = curHP38.ToString();
@@ -758,10 +760,10 @@ namespace GURPS_HP_and_FP_Tracker
                 result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
             //char Name must at least have a value
-            if (characterNameTextBox39.Text == "") { MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); characterNameTextBox39.Focus(); }
+            if (characterNameTextBox39.Text == "" && !energyReserveCheckBox39.Checked) { MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning); characterNameTextBox39.Focus(); }
 
             //Character HP must be an integer >= minValue
-            else if (!(int.TryParse(hpTextBox39.Text, out charHP39) && charHP39 >= minValue))
+            else if (!(int.TryParse(hpTextBox39.Text, out int hp) && hp >= minValue))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox39.Focus();
@@ -769,7 +771,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Character FP must be an integer >= minValue
-            else if (!(int.TryParse(fpTextBox39.Text, out charFP39) && charFP39 >= minValue))
+            else if (!(int.TryParse(fpTextBox39.Text, out int fp) && fp >= minValue))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox39.Focus();
@@ -777,7 +779,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Character Move must be an integer >= minValue
-            else if (!(int.TryParse(moveTextBox39.Text, out charMove39) && charMove39 >= minValue))
+            else if (!(int.TryParse(moveTextBox39.Text, out int move) && move >= minValue))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox39.Focus();
@@ -785,7 +787,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Character Dodge must be an integer >= 1
-            else if (!(int.TryParse(dodgeTextBox39.Text, out charDodge39) && charDodge39 >= 1))
+            else if (!(int.TryParse(dodgeTextBox39.Text, out int dodge) && dodge >= 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dodgeTextBox39.Focus();
@@ -797,6 +799,7 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 setCharButton39.Text = "Reset";
                 lockInputBoxes39(sender, e);
+                charHP39 = hp; charFP39 = fp; charMove39 = move; charDodge39 = dodge;
                 curHP39 = charHP39;
                 curFP39 = charFP39;
                 curHPLabel39.Text = curHP39.ToString();

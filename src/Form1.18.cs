@@ -237,7 +237,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             // Only an empty name is rejected. A name of spaces passes.
-            if (characterNameTextBox40.Text == "")
+            if (characterNameTextBox40.Text == "" && !energyReserveCheckBox40.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 characterNameTextBox40.Focus();
@@ -246,7 +246,7 @@ namespace GURPS_HP_and_FP_Tracker
 
             // The message says numeric, but it also appears for values below the minimum, such as
             // 0 HP on a character.
-            if (!(int.TryParse(hpTextBox40.Text, out charHP40)) || charHP40 < erPull)
+            if (!(int.TryParse(hpTextBox40.Text, out int hp)) || hp < erPull)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox40.Focus();
@@ -254,7 +254,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
             else
             {
-                if (!(int.TryParse(fpTextBox40.Text, out charFP40)) || charFP40 < erPull)
+                if (!(int.TryParse(fpTextBox40.Text, out int fp)) || fp < erPull)
                 {
                     MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     fpTextBox40.Focus();
@@ -262,7 +262,7 @@ namespace GURPS_HP_and_FP_Tracker
                 }
                 else
                 {
-                    if (!(int.TryParse(moveTextBox40.Text, out charMove40)) || charMove40 < erPull)
+                    if (!(int.TryParse(moveTextBox40.Text, out int move)) || move < erPull)
                     {
                         MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         moveTextBox40.Focus();
@@ -272,7 +272,7 @@ namespace GURPS_HP_and_FP_Tracker
                     {
                         // Dodge uses a fixed minimum of 1 even for a reserve. The reserve checkbox
                         // handler fills in 8 when Dodge is hidden, so that this check passes.
-                        if (!(int.TryParse(dodgeTextBox40.Text, out charDodge40)) || charDodge40 < 1)
+                        if (!(int.TryParse(dodgeTextBox40.Text, out int dodge)) || dodge < 1)
                         {
                             MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             dodgeTextBox40.Focus();
@@ -292,6 +292,7 @@ namespace GURPS_HP_and_FP_Tracker
                                 lockInputBoxes40(sender, e);
 
 
+                                charHP40 = hp; charFP40 = fp; charMove40 = move; charDodge40 = dodge;
                                 // Reset copies the base values into the current ones, which undoes
                                 // all damage and fatigue at once.
                                 curHP40 = charHP40;
@@ -639,14 +640,14 @@ namespace GURPS_HP_and_FP_Tracker
                      MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
 
-            if (characterNameTextBox41.Text == "")
+            if (characterNameTextBox41.Text == "" && !energyReserveCheckBox41.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 characterNameTextBox41.Focus();
                 return;
             }
 
-            if (!(int.TryParse(hpTextBox41.Text, out charHP41)) || charHP41 < erPull)
+            if (!(int.TryParse(hpTextBox41.Text, out int hp)) || hp < erPull)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox41.Focus();
@@ -654,7 +655,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
             else
             {
-                if (!(int.TryParse(fpTextBox41.Text, out charFP41)) || charFP41 < erPull)
+                if (!(int.TryParse(fpTextBox41.Text, out int fp)) || fp < erPull)
                 {
                     MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     fpTextBox41.Focus();
@@ -662,7 +663,7 @@ namespace GURPS_HP_and_FP_Tracker
                 }
                 else
                 {
-                    if (!(int.TryParse(moveTextBox41.Text, out charMove41)) || charMove41 < erPull)
+                    if (!(int.TryParse(moveTextBox41.Text, out int move)) || move < erPull)
                     {
                         MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         moveTextBox41.Focus();
@@ -670,7 +671,7 @@ namespace GURPS_HP_and_FP_Tracker
                     }
                     else
                     {
-                        if (!(int.TryParse(dodgeTextBox41.Text, out charDodge41)) || charDodge41 < 1)
+                        if (!(int.TryParse(dodgeTextBox41.Text, out int dodge)) || dodge < 1)
                         {
                             MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             dodgeTextBox41.Focus();
@@ -687,6 +688,7 @@ namespace GURPS_HP_and_FP_Tracker
                                 lockInputBoxes41(sender, e);
 
 
+                                charHP41 = hp; charFP41 = fp; charMove41 = move; charDodge41 = dodge;
                                 curHP41 = charHP41;
                                 curFP41 = charFP41;
 
@@ -988,14 +990,14 @@ namespace GURPS_HP_and_FP_Tracker
                      MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
 
-            if (characterNameTextBox42.Text == "")
+            if (characterNameTextBox42.Text == "" && !energyReserveCheckBox42.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 characterNameTextBox42.Focus();
                 return;
             }
 
-            if (!(int.TryParse(hpTextBox42.Text, out charHP42)) || charHP42 < erPull)
+            if (!(int.TryParse(hpTextBox42.Text, out int hp)) || hp < erPull)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox42.Focus();
@@ -1003,7 +1005,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
             else
             {
-                if (!(int.TryParse(fpTextBox42.Text, out charFP42)) || charFP42 < erPull)
+                if (!(int.TryParse(fpTextBox42.Text, out int fp)) || fp < erPull)
                 {
                     MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     fpTextBox42.Focus();
@@ -1011,7 +1013,7 @@ namespace GURPS_HP_and_FP_Tracker
                 }
                 else
                 {
-                    if (!(int.TryParse(moveTextBox42.Text, out charMove42)) || charMove42 < erPull)
+                    if (!(int.TryParse(moveTextBox42.Text, out int move)) || move < erPull)
                     {
                         MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         moveTextBox42.Focus();
@@ -1019,7 +1021,7 @@ namespace GURPS_HP_and_FP_Tracker
                     }
                     else
                     {
-                        if (!(int.TryParse(dodgeTextBox42.Text, out charDodge42)) || charDodge42 < 1)
+                        if (!(int.TryParse(dodgeTextBox42.Text, out int dodge)) || dodge < 1)
                         {
                             MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             dodgeTextBox42.Focus();
@@ -1034,6 +1036,7 @@ namespace GURPS_HP_and_FP_Tracker
                                 lockInputBoxes42(sender, e);
 
 
+                                charHP42 = hp; charFP42 = fp; charMove42 = move; charDodge42 = dodge;
                                 curHP42 = charHP42;
                                 curFP42 = charFP42;
 

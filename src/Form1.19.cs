@@ -40,18 +40,17 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //We need a name fo rthe character first
-            if (characterNameTextBox43.Text == "")
+            if (characterNameTextBox43.Text == "" && !energyReserveCheckBox43.Checked)
             {
                 // The checks form one else-if chain, so only the first failing field is reported
-                // and focused. Each TryParse writes its field even when a later check fails; on a
-                // parse failure the field becomes 0.
+                // and focused.
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 characterNameTextBox43.Focus();
             }
 
             
             //Then see if we have a valid Character HP amount
-            else if (!(int.TryParse(hpTextBox43.Text, out charHP43)) || (charHP43 < minHPFP))
+            else if (!(int.TryParse(hpTextBox43.Text, out int hp)) || (hp < minHPFP))
             {
                 // The message only says "numeric", but a number below the minimum (1, or 0 for a
                 // reserve) also lands here.
@@ -59,20 +58,20 @@ namespace GURPS_HP_and_FP_Tracker
                 hpTextBox43.Focus();
                 hpTextBox43.SelectAll();
             }
-            else if (!(int.TryParse(fpTextBox43.Text, out charFP43)) || (charFP43 < minHPFP))
+            else if (!(int.TryParse(fpTextBox43.Text, out int fp)) || (fp < minHPFP))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 fpTextBox43.Focus();
                 fpTextBox43.SelectAll();
             }
-            else if (!(int.TryParse(moveTextBox43.Text, out charMove43)) || (charMove43 < minHPFP))
+            else if (!(int.TryParse(moveTextBox43.Text, out int move)) || (move < minHPFP))
             {
                 // Move uses the same minimum as HP and FP, so a reserve slot may have Move 0.
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 moveTextBox43.Focus();
                 moveTextBox43.SelectAll();
             }
-            else if (!(int.TryParse(dodgeTextBox43.Text, out charDodge43)) || (charDodge43 < 1))
+            else if (!(int.TryParse(dodgeTextBox43.Text, out int dodge)) || (dodge < 1))
             {
                 // Dodge always needs at least 1, whether or not the slot is an energy reserve.
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -88,6 +87,7 @@ namespace GURPS_HP_and_FP_Tracker
                 setCharButton43.Text = "Reset";
                 //show the curHP and curFP labels once we have entered everything correctly
                 lockInputBoxes43(sender, e);
+                charHP43 = hp; charFP43 = fp; charMove43 = move; charDodge43 = dodge;
                 // Current values are copied from base only after every field has passed. A
                 // declined reset never reaches this point.
                 curHP43 = charHP43;
@@ -413,7 +413,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //We need a name fo rthe character first
-            if (characterNameTextBox44.Text == "")
+            if (characterNameTextBox44.Text == "" && !energyReserveCheckBox44.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 characterNameTextBox44.Focus();
@@ -421,25 +421,25 @@ namespace GURPS_HP_and_FP_Tracker
 
 
             //Then see if we have a valid Character HP amount
-            else if (!(int.TryParse(hpTextBox44.Text, out charHP44)) || (charHP44 < minHPFP))
+            else if (!(int.TryParse(hpTextBox44.Text, out int hp)) || (hp < minHPFP))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox44.Focus();
                 hpTextBox44.SelectAll();
             }
-            else if (!(int.TryParse(fpTextBox44.Text, out charFP44)) || (charFP44 < minHPFP))
+            else if (!(int.TryParse(fpTextBox44.Text, out int fp)) || (fp < minHPFP))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 fpTextBox44.Focus();
                 fpTextBox44.SelectAll();
             }
-            else if (!(int.TryParse(moveTextBox44.Text, out charMove44)) || (charMove44 < minHPFP))
+            else if (!(int.TryParse(moveTextBox44.Text, out int move)) || (move < minHPFP))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 moveTextBox44.Focus();
                 moveTextBox44.SelectAll();
             }
-            else if (!(int.TryParse(dodgeTextBox44.Text, out charDodge44)) || (charDodge44 < 1))
+            else if (!(int.TryParse(dodgeTextBox44.Text, out int dodge)) || (dodge < 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 dodgeTextBox44.Focus();
@@ -453,6 +453,7 @@ namespace GURPS_HP_and_FP_Tracker
                 setCharButton44.Text = "Reset";
                 //show the curHP and curFP labels once we have entered everything correctly
                 lockInputBoxes44(sender, e);
+                charHP44 = hp; charFP44 = fp; charMove44 = move; charDodge44 = dodge;
                 curHP44 = charHP44;
                 curFP44 = charFP44;
                 curHPLabel44.Text = curHP44.ToString();
@@ -753,7 +754,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //We need a name fo rthe character first
-            if (characterNameTextBox45.Text == "")
+            if (characterNameTextBox45.Text == "" && !energyReserveCheckBox45.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 characterNameTextBox45.Focus();
@@ -761,25 +762,25 @@ namespace GURPS_HP_and_FP_Tracker
 
 
             //Then see if we have a valid Character HP amount
-            else if (!(int.TryParse(hpTextBox45.Text, out charHP45)) || (charHP45 < minHPFP))
+            else if (!(int.TryParse(hpTextBox45.Text, out int hp)) || (hp < minHPFP))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox45.Focus();
                 hpTextBox45.SelectAll();
             }
-            else if (!(int.TryParse(fpTextBox45.Text, out charFP45)) || (charFP45 < minHPFP))
+            else if (!(int.TryParse(fpTextBox45.Text, out int fp)) || (fp < minHPFP))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 fpTextBox45.Focus();
                 fpTextBox45.SelectAll();
             }
-            else if (!(int.TryParse(moveTextBox45.Text, out charMove45)) || (charMove45 < minHPFP))
+            else if (!(int.TryParse(moveTextBox45.Text, out int move)) || (move < minHPFP))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 moveTextBox45.Focus();
                 moveTextBox45.SelectAll();
             }
-            else if (!(int.TryParse(dodgeTextBox45.Text, out charDodge45)) || (charDodge45 < 1))
+            else if (!(int.TryParse(dodgeTextBox45.Text, out int dodge)) || (dodge < 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 dodgeTextBox45.Focus();
@@ -792,6 +793,7 @@ namespace GURPS_HP_and_FP_Tracker
                 setCharButton45.Text = "Reset";
                 //show the curHP and curFP labels once we have entered everything correctly
                 lockInputBoxes45(sender, e);
+                charHP45 = hp; charFP45 = fp; charMove45 = move; charDodge45 = dodge;
                 curHP45 = charHP45;
                 curFP45 = charFP45;
                 curHPLabel45.Text = curHP45.ToString();
@@ -1088,7 +1090,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //We need a name fo rthe character first
-            if (characterNameTextBox46.Text == "")
+            if (characterNameTextBox46.Text == "" && !energyReserveCheckBox46.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 characterNameTextBox46.Focus();
@@ -1096,25 +1098,25 @@ namespace GURPS_HP_and_FP_Tracker
 
 
             //Then see if we have a valid Character HP amount
-            else if (!(int.TryParse(hpTextBox46.Text, out charHP46)) || (charHP46 < minHPFP))
+            else if (!(int.TryParse(hpTextBox46.Text, out int hp)) || (hp < minHPFP))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox46.Focus();
                 hpTextBox46.SelectAll();
             }
-            else if (!(int.TryParse(fpTextBox46.Text, out charFP46)) || (charFP46 < minHPFP))
+            else if (!(int.TryParse(fpTextBox46.Text, out int fp)) || (fp < minHPFP))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 fpTextBox46.Focus();
                 fpTextBox46.SelectAll();
             }
-            else if (!(int.TryParse(moveTextBox46.Text, out charMove46)) || (charMove46 < minHPFP))
+            else if (!(int.TryParse(moveTextBox46.Text, out int move)) || (move < minHPFP))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 moveTextBox46.Focus();
                 moveTextBox46.SelectAll();
             }
-            else if (!(int.TryParse(dodgeTextBox46.Text, out charDodge46)) || (charDodge46 < 1))
+            else if (!(int.TryParse(dodgeTextBox46.Text, out int dodge)) || (dodge < 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 dodgeTextBox46.Focus();
@@ -1127,6 +1129,7 @@ namespace GURPS_HP_and_FP_Tracker
                 setCharButton46.Text = "Reset";
                 //show the curHP and curFP labels once we have entered everything correctly
                 lockInputBoxes46(sender, e);
+                charHP46 = hp; charFP46 = fp; charMove46 = move; charDodge46 = dodge;
                 curHP46 = charHP46;
                 curFP46 = charFP46;
                 curHPLabel46.Text = curHP46.ToString();

@@ -83,33 +83,33 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 result1 = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
-            if (characterNameTextBox09.Text == "")
+            if (characterNameTextBox09.Text == "" && !energyReserveCheckBox09.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 characterNameTextBox09.Focus();
             }
-            else if (int.TryParse(hpTextBox09.Text, out charHP09) == false || charHP09 < minStat)
+            else if (int.TryParse(hpTextBox09.Text, out int hp) == false || hp < minStat)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox09.Focus();
                 hpTextBox09.SelectAll();
             }
 
-            else if (int.TryParse(fpTextBox09.Text, out charFP09) == false || charFP09 < minStat)
+            else if (int.TryParse(fpTextBox09.Text, out int fp) == false || fp < minStat)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox09.Focus();
                 fpTextBox09.SelectAll();
             }
 
-            else if (int.TryParse(moveTextBox09.Text, out charMove09) == false || charMove09 < minStat)
+            else if (int.TryParse(moveTextBox09.Text, out int move) == false || move < minStat)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox09.Focus();
                 moveTextBox09.SelectAll();
             }
 
-            else if (int.TryParse(dodgeTextBox09.Text, out charDodge09) == false || charDodge09 < 1)
+            else if (int.TryParse(dodgeTextBox09.Text, out int dodge) == false || dodge < 1)
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dodgeTextBox09.Focus();
@@ -119,6 +119,7 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 setCharButton09.Text = "Reset";
                 lockInputBoxes09(sender, e);
+                charHP09 = hp; charFP09 = fp; charMove09 = move; charDodge09 = dodge;
                 // Current points restart at full base values.
                 curHP09 = charHP09;
                 curFP09 = charFP09;

@@ -76,33 +76,33 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 result1 = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
-            if (characterNameTextBox10.Text == "")
+            if (characterNameTextBox10.Text == "" && !energyReserveCheckBox10.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 characterNameTextBox10.Focus();
             }
-            else if (int.TryParse(hpTextBox10.Text, out charHP10) == false || charHP10 < minStat)
+            else if (int.TryParse(hpTextBox10.Text, out int hp) == false || hp < minStat)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox10.Focus();
                 hpTextBox10.SelectAll();
             }
 
-            else if (int.TryParse(fpTextBox10.Text, out charFP10) == false || charFP10 < minStat)
+            else if (int.TryParse(fpTextBox10.Text, out int fp) == false || fp < minStat)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox10.Focus();
                 fpTextBox10.SelectAll();
             }
 
-            else if (int.TryParse(moveTextBox10.Text, out charMove10) == false || charMove10 < minStat)
+            else if (int.TryParse(moveTextBox10.Text, out int move) == false || move < minStat)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox10.Focus();
                 moveTextBox10.SelectAll();
             }
 
-            else if (int.TryParse(dodgeTextBox10.Text, out charDodge10) == false || charDodge10 < 1)
+            else if (int.TryParse(dodgeTextBox10.Text, out int dodge) == false || dodge < 1)
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dodgeTextBox10.Focus();
@@ -113,6 +113,7 @@ namespace GURPS_HP_and_FP_Tracker
                 // Button text "Reset" is what later triggers the confirmation prompt.
                 setCharButton10.Text = "Reset";
                 lockInputBoxes10(sender, e);
+                charHP10 = hp; charFP10 = fp; charMove10 = move; charDodge10 = dodge;
                 curHP10 = charHP10;
                 curFP10 = charFP10;
                 curHPLabel10.Text = curHP10.ToString();

@@ -71,33 +71,33 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 result1 = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
-            if (characterNameTextBox11.Text == "")
+            if (characterNameTextBox11.Text == "" && !energyReserveCheckBox11.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 characterNameTextBox11.Focus();
             }
-            else if (int.TryParse(hpTextBox11.Text, out charHP11) == false || charHP11 < minStat)
+            else if (int.TryParse(hpTextBox11.Text, out int hp) == false || hp < minStat)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox11.Focus();
                 hpTextBox11.SelectAll();
             }
 
-            else if (int.TryParse(fpTextBox11.Text, out charFP11) == false || charFP11 < minStat)
+            else if (int.TryParse(fpTextBox11.Text, out int fp) == false || fp < minStat)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox11.Focus();
                 fpTextBox11.SelectAll();
             }
 
-            else if (int.TryParse(moveTextBox11.Text, out charMove11) == false || charMove11 < minStat)
+            else if (int.TryParse(moveTextBox11.Text, out int move) == false || move < minStat)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox11.Focus();
                 moveTextBox11.SelectAll();
             }
 
-            else if (int.TryParse(dodgeTextBox11.Text, out charDodge11) == false || charDodge11 < 1)
+            else if (int.TryParse(dodgeTextBox11.Text, out int dodge) == false || dodge < 1)
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dodgeTextBox11.Focus();
@@ -107,6 +107,7 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 setCharButton11.Text = "Reset";
                 lockInputBoxes11(sender, e);
+                charHP11 = hp; charFP11 = fp; charMove11 = move; charDodge11 = dodge;
                 curHP11 = charHP11;
                 curFP11 = charFP11;
                 curHPLabel11.Text = curHP11.ToString();

@@ -92,7 +92,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Validates data and shows messagebox if error.
-            if (characterNameTextBox01.Text == "")
+            if (characterNameTextBox01.Text == "" && !energyReserveCheckBox01.Checked)
             {
                 // Fields are checked in order (name, HP, FP, Move, Dodge), and only the first
                 // failure is reported and focused.
@@ -100,30 +100,28 @@ namespace GURPS_HP_and_FP_Tracker
                 this.characterNameTextBox01.Focus();
             }
 
-            else if (!(Int32.TryParse(this.hpTextBox01.Text, out charHP01)) || charHP01 < validateValue)
+            else if (!(Int32.TryParse(this.hpTextBox01.Text, out int hp)) || hp < validateValue)
             {
-                // TryParse has already written into charHP01 by now, even on failure, so the base
-                // value changes before the error shows. The same holds for the fields below.
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.hpTextBox01.Focus();
                 this.hpTextBox01.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.fpTextBox01.Text, out charFP01)) || charFP01 < validateValue)
+            else if (!(Int32.TryParse(this.fpTextBox01.Text, out int fp)) || fp < validateValue)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.fpTextBox01.Focus();
                 this.fpTextBox01.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.moveTextBox01.Text, out charMove01)) || charMove01 < validateValue)
+            else if (!(Int32.TryParse(this.moveTextBox01.Text, out int move)) || move < validateValue)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.moveTextBox01.Focus();
                 this.moveTextBox01.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.dodgeTextBox01.Text, out charDodge01)) || charDodge01 < 1)
+            else if (!(Int32.TryParse(this.dodgeTextBox01.Text, out int dodge)) || dodge < 1)
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.dodgeTextBox01.Focus();
@@ -142,6 +140,7 @@ namespace GURPS_HP_and_FP_Tracker
                     //Lock the boxes for data entry for hp,fp,etc.
                     lockInputBoxes01(sender, e);
 
+                    charHP01 = hp; charFP01 = fp; charMove01 = move; charDodge01 = dodge;
                     //Set current HP and FP to base levels.
                     curHP01 = charHP01;
                     // Current FP returns to the base value, and any negative FP or HP from earlier
@@ -310,8 +309,7 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 //Shows/Hides the following labels.
                 fpStatusLabel01.Visible = false;
-                // The name box is hidden in this mode, though it still has to be filled in to pass
-                // Set.
+                // The name box is hidden in this mode, and Set then asks for no name.
                 hpStatusLabel01.Visible = false;
                 moveStatusLabel01.Visible = false;
                 dodgeTextBox01.Visible = false;
@@ -433,35 +431,34 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Validates data and shows messagebox if error.
-            if (characterNameTextBox02.Text == "")
+            if (characterNameTextBox02.Text == "" && !energyReserveCheckBox02.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.characterNameTextBox02.Focus();
             }
 
-            else if (!(Int32.TryParse(this.hpTextBox02.Text, out charHP02)) || charHP02 < validateValue)
+            else if (!(Int32.TryParse(this.hpTextBox02.Text, out int hp)) || hp < validateValue)
             {
-                // TryParse has already overwritten charHP02 even though the entry is rejected.
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.hpTextBox02.Focus();
                 this.hpTextBox02.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.fpTextBox02.Text, out charFP02)) || charFP02 < validateValue)
+            else if (!(Int32.TryParse(this.fpTextBox02.Text, out int fp)) || fp < validateValue)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.fpTextBox02.Focus();
                 this.fpTextBox02.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.moveTextBox02.Text, out charMove02)) || charMove02 < validateValue)
+            else if (!(Int32.TryParse(this.moveTextBox02.Text, out int move)) || move < validateValue)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.moveTextBox02.Focus();
                 this.moveTextBox02.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.dodgeTextBox02.Text, out charDodge02)) || charDodge02 < 1)
+            else if (!(Int32.TryParse(this.dodgeTextBox02.Text, out int dodge)) || dodge < 1)
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.dodgeTextBox02.Focus();
@@ -479,6 +476,7 @@ namespace GURPS_HP_and_FP_Tracker
                     //Lock the boxes for data entry for hp,fp,etc.
                     lockInputBoxes02(sender, e);
 
+                    charHP02 = hp; charFP02 = fp; charMove02 = move; charDodge02 = dodge;
                     //Set current HP and FP to base levels.
                     curHP02 = charHP02;
                     curFP02 = charFP02;
@@ -746,36 +744,34 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Validates data and shows messagebox if error.
-            if (characterNameTextBox03.Text == "")
+            if (characterNameTextBox03.Text == "" && !energyReserveCheckBox03.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.characterNameTextBox03.Focus();
             }
 
-            else if (!(Int32.TryParse(this.hpTextBox03.Text, out charHP03)) || charHP03 < validateValue)
+            else if (!(Int32.TryParse(this.hpTextBox03.Text, out int hp)) || hp < validateValue)
             {
-                // charHP03 has already been overwritten by TryParse even though the entry is
-                // rejected.
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.hpTextBox03.Focus();
                 this.hpTextBox03.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.fpTextBox03.Text, out charFP03)) || charFP03 < validateValue)
+            else if (!(Int32.TryParse(this.fpTextBox03.Text, out int fp)) || fp < validateValue)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.fpTextBox03.Focus();
                 this.fpTextBox03.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.moveTextBox03.Text, out charMove03)) || charMove03 < validateValue)
+            else if (!(Int32.TryParse(this.moveTextBox03.Text, out int move)) || move < validateValue)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.moveTextBox03.Focus();
                 this.moveTextBox03.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.dodgeTextBox03.Text, out charDodge03)) || charDodge03 < 1)
+            else if (!(Int32.TryParse(this.dodgeTextBox03.Text, out int dodge)) || dodge < 1)
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.dodgeTextBox03.Focus();
@@ -792,6 +788,7 @@ namespace GURPS_HP_and_FP_Tracker
                     //Lock the boxes for data entry for hp,fp,etc.
                     lockInputBoxes03(sender, e);
 
+                    charHP03 = hp; charFP03 = fp; charMove03 = move; charDodge03 = dodge;
                     //Set current HP and FP to base levels.
                     curHP03 = charHP03;
                     curFP03 = charFP03;
@@ -1059,36 +1056,34 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
             //Validates data and shows messagebox if error.
-            if (characterNameTextBox04.Text == "")
+            if (characterNameTextBox04.Text == "" && !energyReserveCheckBox04.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.characterNameTextBox04.Focus();
             }
 
-            else if (!(Int32.TryParse(this.hpTextBox04.Text, out charHP04)) || charHP04 < validateValue)
+            else if (!(Int32.TryParse(this.hpTextBox04.Text, out int hp)) || hp < validateValue)
             {
-                // charHP04 has already been overwritten by TryParse even though the entry is
-                // rejected.
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.hpTextBox04.Focus();
                 this.hpTextBox04.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.fpTextBox04.Text, out charFP04)) || charFP04 < validateValue)
+            else if (!(Int32.TryParse(this.fpTextBox04.Text, out int fp)) || fp < validateValue)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.fpTextBox04.Focus();
                 this.fpTextBox04.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.moveTextBox04.Text, out charMove04)) || charMove04 < validateValue)
+            else if (!(Int32.TryParse(this.moveTextBox04.Text, out int move)) || move < validateValue)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.moveTextBox04.Focus();
                 this.moveTextBox04.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.dodgeTextBox04.Text, out charDodge04)) || charDodge04 < 1)
+            else if (!(Int32.TryParse(this.dodgeTextBox04.Text, out int dodge)) || dodge < 1)
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.dodgeTextBox04.Focus();
@@ -1105,6 +1100,7 @@ namespace GURPS_HP_and_FP_Tracker
                     //Lock the boxes for data entry for hp,fp,etc.
                     lockInputBoxes04(sender, e);
 
+                    charHP04 = hp; charFP04 = fp; charMove04 = move; charDodge04 = dodge;
                     //Set current HP and FP to base levels.
                     curHP04 = charHP04;
                     curFP04 = charFP04;

@@ -197,30 +197,30 @@ namespace GURPS_HP_and_FP_Tracker
 			if ( lockCheckBox05.Checked == true & setCharButton05.Text == "Reset" ) reply = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 			// Checks run in a fixed order: name, HP, FP, Move, Dodge. Only the first failing field
 			// gets a message and focus, and the later fields are not parsed on that click.
-			if ( characterNameTextBox05.Text == "" )
+			if ( characterNameTextBox05.Text == "" && !energyReserveCheckBox05.Checked )
 			{ 
 				MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				characterNameTextBox05.Focus();
 			}
-			else if ( int.TryParse(hpTextBox05.Text, out charHP05) == false || charHP05 < valid )
+			else if ( int.TryParse(hpTextBox05.Text, out int hp) == false || hp < valid )
 			{ 
 				MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				hpTextBox05.Focus();
 				hpTextBox05.SelectAll();
 			}
-			else if ( int.TryParse(fpTextBox05.Text, out charFP05) == false || charFP05 < valid )
+			else if ( int.TryParse(fpTextBox05.Text, out int fp) == false || fp < valid )
 			{ 
 				MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				fpTextBox05.Focus();
 				fpTextBox05.SelectAll();
 			}
-			else if ( int.TryParse(moveTextBox05.Text, out charMove05) == false || charMove05 < valid )
+			else if ( int.TryParse(moveTextBox05.Text, out int move) == false || move < valid )
 			{ 
 				MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				moveTextBox05.Focus();
 				moveTextBox05.SelectAll();
 			}
-			else if ( int.TryParse(dodgeTextBox05.Text, out charDodge05) == false || charDodge05 < 1 )
+			else if ( int.TryParse(dodgeTextBox05.Text, out int dodge) == false || dodge < 1 )
 			{ 
 				MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				dodgeTextBox05.Focus();
@@ -232,6 +232,7 @@ namespace GURPS_HP_and_FP_Tracker
 				// clicks then ask for confirmation while the entry is locked.
 				setCharButton05.Text = "Reset";
 				lockInputBoxes05(sender, e);
+				charHP05 = hp; charFP05 = fp; charMove05 = move; charDodge05 = dodge;
 				// Current HP and FP go back to their base values before the labels are rebuilt, so
 				// the status text reflects a fresh character.
 				curHP05 = charHP05;
@@ -385,30 +386,30 @@ namespace GURPS_HP_and_FP_Tracker
 			DialogResult reply = DialogResult.Yes;
 			int valid = energyReserveCheckBox06.Checked?0:1;
 			if ( lockCheckBox06.Checked == true & setCharButton06.Text == "Reset" ) reply = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-			if ( characterNameTextBox06.Text == "" )
+			if ( characterNameTextBox06.Text == "" && !energyReserveCheckBox06.Checked )
 			{ 
 				MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				characterNameTextBox06.Focus();
 			}
-			else if ( int.TryParse(hpTextBox06.Text, out charHP06) == false || charHP06 < valid )
+			else if ( int.TryParse(hpTextBox06.Text, out int hp) == false || hp < valid )
 			{ 
 				MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				hpTextBox06.Focus();
 				hpTextBox06.SelectAll();
 			}
-			else if ( int.TryParse(fpTextBox06.Text, out charFP06) == false || charFP06 < valid )
+			else if ( int.TryParse(fpTextBox06.Text, out int fp) == false || fp < valid )
 			{ 
 				MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				fpTextBox06.Focus();
 				fpTextBox06.SelectAll();
 			}
-			else if ( int.TryParse(moveTextBox06.Text, out charMove06) == false || charMove06 < valid )
+			else if ( int.TryParse(moveTextBox06.Text, out int move) == false || move < valid )
 			{ 
 				MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				moveTextBox06.Focus();
 				moveTextBox06.SelectAll();
 			}
-			else if ( int.TryParse(dodgeTextBox06.Text, out charDodge06) == false || charDodge06 < 1 )
+			else if ( int.TryParse(dodgeTextBox06.Text, out int dodge) == false || dodge < 1 )
 			{ 
 				MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				dodgeTextBox06.Focus();
@@ -418,6 +419,7 @@ namespace GURPS_HP_and_FP_Tracker
 			{ 
 				setCharButton06.Text = "Reset";
 				lockInputBoxes06(sender, e);
+				charHP06 = hp; charFP06 = fp; charMove06 = move; charDodge06 = dodge;
 				curHP06 = charHP06;
 				curFP06 = charFP06;
 				curHPLabel06.Text = curHP06.ToString();
@@ -569,30 +571,30 @@ namespace GURPS_HP_and_FP_Tracker
 			DialogResult reply = DialogResult.Yes;
 			int valid = energyReserveCheckBox07.Checked?0:1;
 			if ( lockCheckBox07.Checked == true & setCharButton07.Text == "Reset" ) reply = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-			if ( characterNameTextBox07.Text == "" )
+			if ( characterNameTextBox07.Text == "" && !energyReserveCheckBox07.Checked )
 			{ 
 				MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				characterNameTextBox07.Focus();
 			}
-			else if ( int.TryParse(hpTextBox07.Text, out charHP07) == false || charHP07 < valid )
+			else if ( int.TryParse(hpTextBox07.Text, out int hp) == false || hp < valid )
 			{ 
 				MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				hpTextBox07.Focus();
 				hpTextBox07.SelectAll();
 			}
-			else if ( int.TryParse(fpTextBox07.Text, out charFP07) == false || charFP07 < valid )
+			else if ( int.TryParse(fpTextBox07.Text, out int fp) == false || fp < valid )
 			{ 
 				MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				fpTextBox07.Focus();
 				fpTextBox07.SelectAll();
 			}
-			else if ( int.TryParse(moveTextBox07.Text, out charMove07) == false || charMove07 < valid )
+			else if ( int.TryParse(moveTextBox07.Text, out int move) == false || move < valid )
 			{ 
 				MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				moveTextBox07.Focus();
 				moveTextBox07.SelectAll();
 			}
-			else if ( int.TryParse(dodgeTextBox07.Text, out charDodge07) == false || charDodge07 < 1 )
+			else if ( int.TryParse(dodgeTextBox07.Text, out int dodge) == false || dodge < 1 )
 			{ 
 				MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				dodgeTextBox07.Focus();
@@ -602,6 +604,7 @@ namespace GURPS_HP_and_FP_Tracker
 			{ 
 				setCharButton07.Text = "Reset";
 				lockInputBoxes07(sender, e);
+				charHP07 = hp; charFP07 = fp; charMove07 = move; charDodge07 = dodge;
 				curHP07 = charHP07;
 				curFP07 = charFP07;
 				curHPLabel07.Text = curHP07.ToString();

@@ -59,33 +59,33 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 result1 = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
-            if (characterNameTextBox08.Text == "")
+            if (characterNameTextBox08.Text == "" && !energyReserveCheckBox08.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 characterNameTextBox08.Focus();
             }
-            else if (int.TryParse(hpTextBox08.Text, out charHP08) == false || charHP08 < minStat)
+            else if (int.TryParse(hpTextBox08.Text, out int hp) == false || hp < minStat)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 hpTextBox08.Focus();
                 hpTextBox08.SelectAll();
             }
 
-            else if (int.TryParse(fpTextBox08.Text, out charFP08) == false || charFP08 < minStat)
+            else if (int.TryParse(fpTextBox08.Text, out int fp) == false || fp < minStat)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 fpTextBox08.Focus();
                 fpTextBox08.SelectAll();
             }
 
-            else if (int.TryParse(moveTextBox08.Text, out charMove08) == false || charMove08 < minStat)
+            else if (int.TryParse(moveTextBox08.Text, out int move) == false || move < minStat)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 moveTextBox08.Focus();
                 moveTextBox08.SelectAll();
             }
 
-            else if (int.TryParse(dodgeTextBox08.Text, out charDodge08) == false || charDodge08 < 1)
+            else if (int.TryParse(dodgeTextBox08.Text, out int dodge) == false || dodge < 1)
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 dodgeTextBox08.Focus();
@@ -95,6 +95,7 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 setCharButton08.Text = "Reset";
                 lockInputBoxes08(sender, e);
+                charHP08 = hp; charFP08 = fp; charMove08 = move; charDodge08 = dodge;
                 // Current points start at the full base values; this is the only place they are
                 // raised above what the up buttons allow.
                 curHP08 = charHP08;

@@ -849,34 +849,34 @@ namespace GURPS_HP_and_FP_Tracker
                     "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
 
-            if (characterNameTextBox47.Text == "")
+            if (characterNameTextBox47.Text == "" && !energyReserveCheckBox47.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 characterNameTextBox47.Focus();
             }
-            else if ((!(int.TryParse(hpTextBox47.Text, out charHP47))) || (charHP47 < lowestValue))
+            else if ((!(int.TryParse(hpTextBox47.Text, out int hp))) || (hp < lowestValue))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox47.Focus();
                 hpTextBox47.SelectAll();
             }
-            else if ((!(int.TryParse(fpTextBox47.Text, out charFP47))) || (charFP47 < lowestValue))
+            else if ((!(int.TryParse(fpTextBox47.Text, out int fp))) || (fp < lowestValue))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 fpTextBox47.Focus();
                 fpTextBox47.SelectAll();
             }
-            else if ((!(int.TryParse(moveTextBox47.Text, out charMove47))) || (charMove47 < lowestValue))
+            else if ((!(int.TryParse(moveTextBox47.Text, out int move))) || (move < lowestValue))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 moveTextBox47.Focus();
                 moveTextBox47.SelectAll();
             }
-            else if ((!(int.TryParse(dodgeTextBox47.Text, out charDodge47))) || (charDodge47 < 1))
+            else if ((!(int.TryParse(dodgeTextBox47.Text, out int dodge))) || (dodge < 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -887,6 +887,7 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 setCharButton47.Text = "Reset";
                 lockInputBoxes47(sender, e);
+                charHP47 = hp; charFP47 = fp; charMove47 = move; charDodge47 = dodge;
                 curHP47 = charHP47;
                 curFP47 = charFP47;
                 curHPLabel47.Text = curHP47.ToString();
@@ -1123,34 +1124,34 @@ namespace GURPS_HP_and_FP_Tracker
                     "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
 
-            if (characterNameTextBox48.Text == "")
+            if (characterNameTextBox48.Text == "" && !energyReserveCheckBox48.Checked)
             {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 characterNameTextBox48.Focus();
             }
-            else if ((!(int.TryParse(hpTextBox48.Text, out charHP48))) || (charHP48 < lowestValue))
+            else if ((!(int.TryParse(hpTextBox48.Text, out int hp))) || (hp < lowestValue))
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox48.Focus();
                 hpTextBox48.SelectAll();
             }
-            else if ((!(int.TryParse(fpTextBox48.Text, out charFP48))) || (charFP48 < lowestValue))
+            else if ((!(int.TryParse(fpTextBox48.Text, out int fp))) || (fp < lowestValue))
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 fpTextBox48.Focus();
                 fpTextBox48.SelectAll();
             }
-            else if ((!(int.TryParse(moveTextBox48.Text, out charMove48))) || (charMove48 < lowestValue))
+            else if ((!(int.TryParse(moveTextBox48.Text, out int move))) || (move < lowestValue))
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 moveTextBox48.Focus();
                 moveTextBox48.SelectAll();
             }
-            else if ((!(int.TryParse(dodgeTextBox48.Text, out charDodge48))) || (charDodge48 < 1))
+            else if ((!(int.TryParse(dodgeTextBox48.Text, out int dodge))) || (dodge < 1))
             {
                 MessageBox.Show("     Dodge must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -1161,6 +1162,7 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 setCharButton48.Text = "Reset";
                 lockInputBoxes48(sender, e);
+                charHP48 = hp; charFP48 = fp; charMove48 = move; charDodge48 = dodge;
                 curHP48 = charHP48;
                 curFP48 = charFP48;
                 curHPLabel48.Text = curHP48.ToString();

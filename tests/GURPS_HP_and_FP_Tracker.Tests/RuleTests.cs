@@ -56,14 +56,18 @@ namespace GURPS_HP_and_FP_Tracker.Tests
             Assert.Equal(new[] { "Data Entry Error: Move must be numeric" }, SetUp("01", "Bob", "12", "9", "", "7", "OK"));
             Assert.Equal(new[] { "Data Entry Error: Dodge must be numeric" }, SetUp("01", "Bob", "12", "9", "6", "0", "OK"));
             Assert.Equal("Set", Text("setCharButton01"));
+            // A refused Set leaves the base HP as it was: 10, the starting value.
+            Click("hpDownButton01", 2);
+            Click("hpUpButton01", 5);
+            Assert.Equal("10", Text("curHPLabel01"));
         }
 
         [Fact]
         public void EnergyReserveAcceptsZeroHpFpAndMoveButNotZeroDodge()
         {
             Tick("energyReserveCheckBox01");
-            Assert.Equal(new[] { "Data Entry Error: Dodge must be numeric" }, SetUp("01", "Bob", "0", "0", "0", "0", "OK"));
-            Assert.Empty(SetUp("01", "Bob", "0", "0", "0", "1"));
+            Assert.Equal(new[] { "Data Entry Error: Dodge must be numeric" }, SetUp("01", "", "0", "0", "0", "0", "OK"));
+            Assert.Empty(SetUp("01", "", "0", "0", "0", "1"));
             Assert.Equal(new[] { "0", "0", "Reset" }, new[] { "curHPLabel01", "curFPLabel01", "setCharButton01" }.Select(Text));
         }
 
@@ -75,8 +79,14 @@ namespace GURPS_HP_and_FP_Tracker.Tests
             Assert.Equal(new[] { "Reset Confirmation: Are you sure you want to Reset this characters HP & FP to base values?" },
                 Answer(() => Click("setCharButton01"), "No"));
             Assert.Equal("10", Text("curHPLabel01"));
-            Answer(() => Click("setCharButton01"), "Yes");
+            Tick("lockCheckBox01");
+            Type("hpTextBox01", "20");
+            Tick("lockCheckBox01");
+            Answer(() => Click("setCharButton01"), "No");
+            Click("hpUpButton01", 5);
             Assert.Equal("12", Text("curHPLabel01"));
+            Answer(() => Click("setCharButton01"), "Yes");
+            Assert.Equal("20", Text("curHPLabel01"));
         }
 
         [Fact]
