@@ -40,7 +40,7 @@ namespace GURPS_HP_and_FP_Tracker
         /// </summary>
         private void setCharButton08_Click(object sender, EventArgs e)
         {
-            DialogResult result1 = DialogResult.Yes;
+            DialogResult result = DialogResult.Yes;
             int minStat;
             // Energy-reserve mode accepts zero for HP, FP and Move, because that pool may start
             // empty; normal characters need at least 1.
@@ -53,11 +53,11 @@ namespace GURPS_HP_and_FP_Tracker
                 minStat = 1;
             }
             // Confirmation is only asked once the row is locked and already set. Answering No
-            // leaves result1 unequal to Yes, so nothing below is applied even when all fields are
+            // leaves result unequal to Yes, so nothing below is applied even when all fields are
             // valid.
             if (lockCheckBox08.Checked == true && setCharButton08.Text == "Reset")
             {
-                result1 = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
             if (characterNameTextBox08.Text == "" && !energyReserveCheckBox08.Checked)
             {
@@ -91,7 +91,7 @@ namespace GURPS_HP_and_FP_Tracker
                 dodgeTextBox08.Focus();
                 dodgeTextBox08.SelectAll();
             }
-            else if (result1 == DialogResult.Yes)
+            else if (result == DialogResult.Yes)
             {
                 setCharButton08.Text = "Reset";
                 lockInputBoxes08(sender, e);

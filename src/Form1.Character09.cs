@@ -64,7 +64,7 @@ namespace GURPS_HP_and_FP_Tracker
         /// </summary>
         private void setCharButton09_Click(object sender, EventArgs e)
         {
-            DialogResult result1 = DialogResult.Yes;
+            DialogResult result = DialogResult.Yes;
 
             int minStat;
             // Energy-reserve mode allows zero for HP, FP and Move; normal characters need at least
@@ -77,11 +77,11 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 minStat = 1;
             }
-            // If the reset is declined, result1 is No and no values are applied even when all
+            // If the reset is declined, result is No and no values are applied even when all
             // fields are valid.
             if (lockCheckBox09.Checked == true && setCharButton09.Text == "Reset")
             {
-                result1 = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
             if (characterNameTextBox09.Text == "" && !energyReserveCheckBox09.Checked)
             {
@@ -115,7 +115,7 @@ namespace GURPS_HP_and_FP_Tracker
                 dodgeTextBox09.Focus();
                 dodgeTextBox09.SelectAll();
             }
-            else if (result1 == DialogResult.Yes)
+            else if (result == DialogResult.Yes)
             {
                 setCharButton09.Text = "Reset";
                 lockInputBoxes09(sender, e);

@@ -60,7 +60,7 @@ namespace GURPS_HP_and_FP_Tracker
         /// </summary>
         private void setCharButton10_Click(object sender, EventArgs e)
         {
-            DialogResult result1 = DialogResult.Yes;
+            DialogResult result = DialogResult.Yes;
             int minStat;
             // Zero is allowed for HP, FP and Move only in energy-reserve mode.
             if (energyReserveCheckBox10.Checked == true)
@@ -71,10 +71,10 @@ namespace GURPS_HP_and_FP_Tracker
             {
                 minStat = 1;
             }
-            // A declined reset leaves result1 as No, so no values are applied.
+            // A declined reset leaves result as No, so no values are applied.
             if (lockCheckBox10.Checked == true && setCharButton10.Text == "Reset")
             {
-                result1 = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
             if (characterNameTextBox10.Text == "" && !energyReserveCheckBox10.Checked)
             {
@@ -108,7 +108,7 @@ namespace GURPS_HP_and_FP_Tracker
                 dodgeTextBox10.Focus();
                 dodgeTextBox10.SelectAll();
             }
-            else if (result1 == DialogResult.Yes)
+            else if (result == DialogResult.Yes)
             {
                 // Button text "Reset" is what later triggers the confirmation prompt.
                 setCharButton10.Text = "Reset";

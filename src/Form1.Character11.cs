@@ -56,7 +56,7 @@ namespace GURPS_HP_and_FP_Tracker
         /// </summary>
         private void setCharButton11_Click(object sender, EventArgs e)
         {
-            DialogResult result1 = DialogResult.Yes;
+            DialogResult result = DialogResult.Yes;
 
             int minStat;
             if (energyReserveCheckBox11.Checked == true)
@@ -69,7 +69,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
             if (lockCheckBox11.Checked == true && setCharButton11.Text == "Reset")
             {
-                result1 = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
             if (characterNameTextBox11.Text == "" && !energyReserveCheckBox11.Checked)
             {
@@ -103,7 +103,7 @@ namespace GURPS_HP_and_FP_Tracker
                 dodgeTextBox11.Focus();
                 dodgeTextBox11.SelectAll();
             }
-            else if (result1 == DialogResult.Yes)
+            else if (result == DialogResult.Yes)
             {
                 setCharButton11.Text = "Reset";
                 lockInputBoxes11(sender, e);

@@ -78,10 +78,10 @@ namespace GURPS_HP_and_FP_Tracker
 
             // Minimum accepted for HP, FP and Move. It is 1 normally and 0 in energy reserve mode.
             // Dodge always needs at least 1.
-            int validateValue = 1;
+            int minValue = 1;
 
             //Signifies whether energy reserve is checked or not.
-            if (energyReserveCheckBox01.Checked == true) { validateValue = 0; }
+            if (energyReserveCheckBox01.Checked == true) { minValue = 0; }
 
             //If the this Character button is set at Reset, will ask if you are sure you want to reset HP and FP.
             if (lockCheckBox01.Checked && (this.setCharButton01.Text == "Reset"))
@@ -100,21 +100,21 @@ namespace GURPS_HP_and_FP_Tracker
                 this.characterNameTextBox01.Focus();
             }
 
-            else if (!(Int32.TryParse(this.hpTextBox01.Text, out int hp)) || hp < validateValue)
+            else if (!(Int32.TryParse(this.hpTextBox01.Text, out int hp)) || hp < minValue)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.hpTextBox01.Focus();
                 this.hpTextBox01.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.fpTextBox01.Text, out int fp)) || fp < validateValue)
+            else if (!(Int32.TryParse(this.fpTextBox01.Text, out int fp)) || fp < minValue)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.fpTextBox01.Focus();
                 this.fpTextBox01.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.moveTextBox01.Text, out int move)) || move < validateValue)
+            else if (!(Int32.TryParse(this.moveTextBox01.Text, out int move)) || move < minValue)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.moveTextBox01.Focus();
@@ -175,15 +175,15 @@ namespace GURPS_HP_and_FP_Tracker
         private void hpDownButton01_Click(object sender, EventArgs e)
         {
             // This is the lowest HP allowed. Example: base HP 12 gives a floor of -120.
-            int halfDisable = -10 * charHP01;
+            int lowestValue = -10 * charHP01;
 
             //If energy reserve is checked, then it will allow it to set zero HP.
             if (energyReserveCheckBox01.Checked == true)
-            { halfDisable = 0; }
+            { lowestValue = 0; }
 
             // The floor is tested by equality. A value already below the floor would keep falling,
             // which is why energy reserve mode raises negative values to zero first.
-            if (curHP01 != halfDisable)
+            if (curHP01 != lowestValue)
             { curHP01--; }
 
             updateLabels01(sender, e);
@@ -228,18 +228,18 @@ namespace GURPS_HP_and_FP_Tracker
         private void fpDownButton01_Click(object sender, EventArgs e)
         {
             // The FP floor is minus the base. Example: base FP 10 lets FP fall to -10.
-            int halfDisable = -charFP01;
+            int lowestValue = -charFP01;
 
             //If energy reserve is checked, then it will allow it to set zero FP.
             if (energyReserveCheckBox01.Checked == true)
-            { halfDisable = 0; }
+            { lowestValue = 0; }
 
             //Knocks off HP with negative overflow FP.
-            if (curFP01 <= 0 && curFP01 > halfDisable)
+            if (curFP01 <= 0 && curFP01 > lowestValue)
             { this.hpDownButton01_Click(sender, e); }
 
             // As with HP, the stop is exact equality with the floor.
-            if (curFP01 != halfDisable)
+            if (curFP01 != lowestValue)
             { curFP01--; }
 
             updateLabels01(sender, e);
@@ -419,10 +419,10 @@ namespace GURPS_HP_and_FP_Tracker
 
             // The minimum for HP, FP and Move is 1, or 0 in energy reserve mode. Dodge always
             // needs at least 1.
-            int validateValue = 1;
+            int minValue = 1;
 
             //Signifies whether energy reserve is checked or not.
-            if (energyReserveCheckBox02.Checked == true) { validateValue = 0; }
+            if (energyReserveCheckBox02.Checked == true) { minValue = 0; }
 
             //If the this Character button is set at Reset, will ask if you are sure you want to reset HP and FP.
             if (lockCheckBox02.Checked && (this.setCharButton02.Text == "Reset"))
@@ -437,21 +437,21 @@ namespace GURPS_HP_and_FP_Tracker
                 this.characterNameTextBox02.Focus();
             }
 
-            else if (!(Int32.TryParse(this.hpTextBox02.Text, out int hp)) || hp < validateValue)
+            else if (!(Int32.TryParse(this.hpTextBox02.Text, out int hp)) || hp < minValue)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.hpTextBox02.Focus();
                 this.hpTextBox02.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.fpTextBox02.Text, out int fp)) || fp < validateValue)
+            else if (!(Int32.TryParse(this.fpTextBox02.Text, out int fp)) || fp < minValue)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.fpTextBox02.Focus();
                 this.fpTextBox02.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.moveTextBox02.Text, out int move)) || move < validateValue)
+            else if (!(Int32.TryParse(this.moveTextBox02.Text, out int move)) || move < minValue)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.moveTextBox02.Focus();
@@ -507,13 +507,13 @@ namespace GURPS_HP_and_FP_Tracker
         {
             // The HP floor is -10 times the base, for example -120 for base 12, or 0 in energy
             // reserve mode. It is tested by equality.
-            int halfDisable = -10 * charHP02;
+            int lowestValue = -10 * charHP02;
 
             //If energy reserve is checked, then it will allow it to set zero HP.
             if (energyReserveCheckBox02.Checked == true)
-            { halfDisable = 0; }
+            { lowestValue = 0; }
 
-            if (curHP02 != halfDisable)
+            if (curHP02 != lowestValue)
             { curHP02--; }
 
             updateLabels02(sender, e);
@@ -553,19 +553,19 @@ namespace GURPS_HP_and_FP_Tracker
         private void fpDownButton02_Click(object sender, EventArgs e)
         {
             // The FP floor is minus the base, or 0 in energy reserve mode.
-            int halfDisable = -charFP02;
+            int lowestValue = -charFP02;
 
             //If energy reserve is checked, then it will allow it to set zero FP.
             if (energyReserveCheckBox02.Checked == true)
-            { halfDisable = 0; }
+            { lowestValue = 0; }
 
             //Knocks off HP with negative overflow FP.
-            if (curFP02 <= 0 && curFP02 > halfDisable)
+            if (curFP02 <= 0 && curFP02 > lowestValue)
             { this.hpDownButton02_Click(sender, e); }
 
             // Example: base FP 10 and FP 0 costs one HP and leaves FP at -1, because the HP check
             // above runs first.
-            if (curFP02 != halfDisable)
+            if (curFP02 != lowestValue)
             { curFP02--; }
 
             updateLabels02(sender, e);
@@ -732,10 +732,10 @@ namespace GURPS_HP_and_FP_Tracker
 
             // The minimum for HP, FP and Move is 1, or 0 with energy reserve. Dodge needs at least
             // 1.
-            int validateValue = 1;
+            int minValue = 1;
 
             //Signifies whether energy reserve is checked or not.
-            if (energyReserveCheckBox03.Checked == true) { validateValue = 0; }
+            if (energyReserveCheckBox03.Checked == true) { minValue = 0; }
 
             //If the this Character button is set at Reset, will ask if you are sure you want to reset HP and FP.
             if (lockCheckBox03.Checked && (this.setCharButton03.Text == "Reset"))
@@ -750,21 +750,21 @@ namespace GURPS_HP_and_FP_Tracker
                 this.characterNameTextBox03.Focus();
             }
 
-            else if (!(Int32.TryParse(this.hpTextBox03.Text, out int hp)) || hp < validateValue)
+            else if (!(Int32.TryParse(this.hpTextBox03.Text, out int hp)) || hp < minValue)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.hpTextBox03.Focus();
                 this.hpTextBox03.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.fpTextBox03.Text, out int fp)) || fp < validateValue)
+            else if (!(Int32.TryParse(this.fpTextBox03.Text, out int fp)) || fp < minValue)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.fpTextBox03.Focus();
                 this.fpTextBox03.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.moveTextBox03.Text, out int move)) || move < validateValue)
+            else if (!(Int32.TryParse(this.moveTextBox03.Text, out int move)) || move < minValue)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.moveTextBox03.Focus();
@@ -819,13 +819,13 @@ namespace GURPS_HP_and_FP_Tracker
         {
             // The HP floor is -10 times the base, or 0 with energy reserve, and it is checked by
             // equality.
-            int halfDisable = -10 * charHP03;
+            int lowestValue = -10 * charHP03;
 
             //If energy reserve is checked, then it will allow it to set zero HP.
             if (energyReserveCheckBox03.Checked == true)
-            { halfDisable = 0; }
+            { lowestValue = 0; }
 
-            if (curHP03 != halfDisable)
+            if (curHP03 != lowestValue)
             { curHP03--; }
 
             updateLabels03(sender, e);
@@ -865,19 +865,19 @@ namespace GURPS_HP_and_FP_Tracker
         private void fpDownButton03_Click(object sender, EventArgs e)
         {
             // The FP floor is minus the base, or 0 with energy reserve.
-            int halfDisable = -charFP03;
+            int lowestValue = -charFP03;
 
             //If energy reserve is checked, then it will allow it to set zero FP.
             if (energyReserveCheckBox03.Checked == true)
-            { halfDisable = 0; }
+            { lowestValue = 0; }
 
             //Knocks off HP with negative overflow FP.
-            if (curFP03 <= 0 && curFP03 > halfDisable)
+            if (curFP03 <= 0 && curFP03 > lowestValue)
             { this.hpDownButton03_Click(sender, e); }
 
             // One HP is taken first, when FP is at or below zero and above the floor. With energy
             // reserve this never happens.
-            if (curFP03 != halfDisable)
+            if (curFP03 != lowestValue)
             { curFP03--; }
 
             updateLabels03(sender, e);
@@ -1044,10 +1044,10 @@ namespace GURPS_HP_and_FP_Tracker
 
             // The minimum for HP, FP and Move is 1, or 0 with energy reserve. Dodge needs at least
             // 1.
-            int validateValue = 1;
+            int minValue = 1;
 
             //Signifies whether energy reserve is checked or not.
-            if (energyReserveCheckBox04.Checked == true) { validateValue = 0; }
+            if (energyReserveCheckBox04.Checked == true) { minValue = 0; }
 
             //If the this Character button is set at Reset, will ask if you are sure you want to reset HP and FP.
             if (lockCheckBox04.Checked && (this.setCharButton04.Text == "Reset"))
@@ -1062,21 +1062,21 @@ namespace GURPS_HP_and_FP_Tracker
                 this.characterNameTextBox04.Focus();
             }
 
-            else if (!(Int32.TryParse(this.hpTextBox04.Text, out int hp)) || hp < validateValue)
+            else if (!(Int32.TryParse(this.hpTextBox04.Text, out int hp)) || hp < minValue)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.hpTextBox04.Focus();
                 this.hpTextBox04.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.fpTextBox04.Text, out int fp)) || fp < validateValue)
+            else if (!(Int32.TryParse(this.fpTextBox04.Text, out int fp)) || fp < minValue)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.fpTextBox04.Focus();
                 this.fpTextBox04.SelectAll();
             }
 
-            else if (!(Int32.TryParse(this.moveTextBox04.Text, out int move)) || move < validateValue)
+            else if (!(Int32.TryParse(this.moveTextBox04.Text, out int move)) || move < minValue)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 this.moveTextBox04.Focus();

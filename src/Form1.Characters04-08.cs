@@ -137,12 +137,12 @@ namespace GURPS_HP_and_FP_Tracker
 
 		private void timerButton05_Click(object sender, System.EventArgs e)
 		{
-			MyTimer    answerForm = new MyTimer();
-			answerForm.nameTextBox.Text = characterNameTextBox05.Text;
+			MyTimer newTimer = new MyTimer();
+			newTimer.nameTextBox.Text = characterNameTextBox05.Text;
 			// The timer window title starts at 00:00 followed by the character name. Each click
 			// opens a new independent window, so one character can have several timers.
-			answerForm.Text = "00:00 - " + characterNameTextBox05.Text;
-			answerForm.Show();
+			newTimer.Text = "00:00 - " + characterNameTextBox05.Text;
+			newTimer.Show();
 		}
 
 		private void lockInputBoxes05(object sender, System.EventArgs e)
@@ -189,7 +189,7 @@ namespace GURPS_HP_and_FP_Tracker
 			DialogResult reply = DialogResult.Yes;
 			// The lowest accepted base HP, FP and Move is 0 in reserve mode and 1 otherwise. Dodge
 			// below is always held to at least 1.
-			int valid = energyReserveCheckBox05.Checked?0:1;
+			int minValue = energyReserveCheckBox05.Checked?0:1;
 			// Confirmation is asked only when the entry is locked and the button already reads
 			// "Reset". The first Set keeps the default Yes. The dialog appears before any field is
 			// validated, so a Yes can still end in a data-entry warning and no reset. The single &
@@ -202,19 +202,19 @@ namespace GURPS_HP_and_FP_Tracker
 				MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				characterNameTextBox05.Focus();
 			}
-			else if ( int.TryParse(hpTextBox05.Text, out int hp) == false || hp < valid )
+			else if ( int.TryParse(hpTextBox05.Text, out int hp) == false || hp < minValue )
 			{ 
 				MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				hpTextBox05.Focus();
 				hpTextBox05.SelectAll();
 			}
-			else if ( int.TryParse(fpTextBox05.Text, out int fp) == false || fp < valid )
+			else if ( int.TryParse(fpTextBox05.Text, out int fp) == false || fp < minValue )
 			{ 
 				MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				fpTextBox05.Focus();
 				fpTextBox05.SelectAll();
 			}
-			else if ( int.TryParse(moveTextBox05.Text, out int move) == false || move < valid )
+			else if ( int.TryParse(moveTextBox05.Text, out int move) == false || move < minValue )
 			{ 
 				MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				moveTextBox05.Focus();
@@ -345,10 +345,10 @@ namespace GURPS_HP_and_FP_Tracker
 
 		private void timerButton06_Click(object sender, System.EventArgs e)
 		{
-			MyTimer    answerForm = new MyTimer();
-			answerForm.nameTextBox.Text = characterNameTextBox06.Text;
-			answerForm.Text = "00:00 - " + characterNameTextBox06.Text;
-			answerForm.Show();
+			MyTimer newTimer = new MyTimer();
+			newTimer.nameTextBox.Text = characterNameTextBox06.Text;
+			newTimer.Text = "00:00 - " + characterNameTextBox06.Text;
+			newTimer.Show();
 		}
 
 		private void lockInputBoxes06(object sender, System.EventArgs e)
@@ -384,26 +384,26 @@ namespace GURPS_HP_and_FP_Tracker
 		private void setCharButton06_Click(object sender, System.EventArgs e)
 		{
 			DialogResult reply = DialogResult.Yes;
-			int valid = energyReserveCheckBox06.Checked?0:1;
+			int minValue = energyReserveCheckBox06.Checked?0:1;
 			if ( lockCheckBox06.Checked == true & setCharButton06.Text == "Reset" ) reply = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 			if ( characterNameTextBox06.Text == "" && !energyReserveCheckBox06.Checked )
 			{ 
 				MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				characterNameTextBox06.Focus();
 			}
-			else if ( int.TryParse(hpTextBox06.Text, out int hp) == false || hp < valid )
+			else if ( int.TryParse(hpTextBox06.Text, out int hp) == false || hp < minValue )
 			{ 
 				MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				hpTextBox06.Focus();
 				hpTextBox06.SelectAll();
 			}
-			else if ( int.TryParse(fpTextBox06.Text, out int fp) == false || fp < valid )
+			else if ( int.TryParse(fpTextBox06.Text, out int fp) == false || fp < minValue )
 			{ 
 				MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				fpTextBox06.Focus();
 				fpTextBox06.SelectAll();
 			}
-			else if ( int.TryParse(moveTextBox06.Text, out int move) == false || move < valid )
+			else if ( int.TryParse(moveTextBox06.Text, out int move) == false || move < minValue )
 			{ 
 				MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				moveTextBox06.Focus();
@@ -530,10 +530,10 @@ namespace GURPS_HP_and_FP_Tracker
 
 		private void timerButton07_Click(object sender, System.EventArgs e)
 		{
-			MyTimer    answerForm = new MyTimer();
-			answerForm.nameTextBox.Text = characterNameTextBox07.Text;
-			answerForm.Text = "00:00 - " + characterNameTextBox07.Text;
-			answerForm.Show();
+			MyTimer newTimer = new MyTimer();
+			newTimer.nameTextBox.Text = characterNameTextBox07.Text;
+			newTimer.Text = "00:00 - " + characterNameTextBox07.Text;
+			newTimer.Show();
 		}
 
 		private void lockInputBoxes07(object sender, System.EventArgs e)
@@ -569,26 +569,26 @@ namespace GURPS_HP_and_FP_Tracker
 		private void setCharButton07_Click(object sender, System.EventArgs e)
 		{
 			DialogResult reply = DialogResult.Yes;
-			int valid = energyReserveCheckBox07.Checked?0:1;
+			int minValue = energyReserveCheckBox07.Checked?0:1;
 			if ( lockCheckBox07.Checked == true & setCharButton07.Text == "Reset" ) reply = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?", "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 			if ( characterNameTextBox07.Text == "" && !energyReserveCheckBox07.Checked )
 			{ 
 				MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				characterNameTextBox07.Focus();
 			}
-			else if ( int.TryParse(hpTextBox07.Text, out int hp) == false || hp < valid )
+			else if ( int.TryParse(hpTextBox07.Text, out int hp) == false || hp < minValue )
 			{ 
 				MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				hpTextBox07.Focus();
 				hpTextBox07.SelectAll();
 			}
-			else if ( int.TryParse(fpTextBox07.Text, out int fp) == false || fp < valid )
+			else if ( int.TryParse(fpTextBox07.Text, out int fp) == false || fp < minValue )
 			{ 
 				MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				fpTextBox07.Focus();
 				fpTextBox07.SelectAll();
 			}
-			else if ( int.TryParse(moveTextBox07.Text, out int move) == false || move < valid )
+			else if ( int.TryParse(moveTextBox07.Text, out int move) == false || move < minValue )
 			{ 
 				MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				moveTextBox07.Focus();
@@ -715,10 +715,10 @@ namespace GURPS_HP_and_FP_Tracker
 
 		private void timerButton08_Click(object sender, System.EventArgs e)
 		{
-			MyTimer    answerForm = new MyTimer();
-			answerForm.nameTextBox.Text = characterNameTextBox08.Text;
-			answerForm.Text = "00:00 - " + characterNameTextBox08.Text;
-			answerForm.Show();
+			MyTimer newTimer = new MyTimer();
+			newTimer.nameTextBox.Text = characterNameTextBox08.Text;
+			newTimer.Text = "00:00 - " + characterNameTextBox08.Text;
+			newTimer.Show();
 		}
 
 		private void lockInputBoxes08(object sender, System.EventArgs e)

@@ -124,27 +124,27 @@ namespace GURPS_HP_and_FP_Tracker
             Int32 newCurrMove;
             Int32 newCurrDodge;
 
-            string updatedCurrHPFonts;
-            string updatedCurrFPFonts;
-            string updatedCurrMoveFonts;
+            string updatedCurrHPColor;
+            string updatedCurrFPColor;
+            string updatedCurrMoveColor;
 
             // The Move and Dodge shown are what the shared routine returns, not the base values
             // typed in. The colours come back as names for Color.FromName.
             updateLabels(char1HP, char1FP, curr1HP, curr1FP, char1Move, char1Dodge,
                 out newCurrMove, out newCurrDodge, out updateHPStatus, out updateFPStatus, out updateMoveStatus,
-                out updatedCurrHPFonts, out updatedCurrFPFonts, out updatedCurrMoveFonts);
+                out updatedCurrHPColor, out updatedCurrFPColor, out updatedCurrMoveColor);
 
             //  Update labels in this class/form...
             hpStatusLabel11.Text = updateHPStatus;
-            hpStatusLabel11.ForeColor = Color.FromName(updatedCurrHPFonts);
+            hpStatusLabel11.ForeColor = Color.FromName(updatedCurrHPColor);
 
             fpStatusLabel11.Text = updateFPStatus;
-            fpStatusLabel11.ForeColor = Color.FromName(updatedCurrFPFonts);
+            fpStatusLabel11.ForeColor = Color.FromName(updatedCurrFPColor);
 
             curMoveLabel11.Text = newCurrMove.ToString();
             curDodgeLabel11.Text = newCurrDodge.ToString();
             moveStatusLabel11.Text = updateMoveStatus;
-            moveStatusLabel11.ForeColor = Color.FromName(updatedCurrMoveFonts);
+            moveStatusLabel11.ForeColor = Color.FromName(updatedCurrMoveColor);
         }
 
 
@@ -552,25 +552,25 @@ namespace GURPS_HP_and_FP_Tracker
             Int32 newCurrMove;
             Int32 newCurrDodge;
 
-            string updatedCurrHPFonts;
-            string updatedCurrFPFonts;
-            string updatedCurrMoveFonts;
+            string updatedCurrHPColor;
+            string updatedCurrFPColor;
+            string updatedCurrMoveColor;
 
             updateLabels(char2HP, char2FP, curr2HP, curr2FP, char2Move, char2Dodge,
                 out newCurrMove, out newCurrDodge, out updateHPStatus, out updateFPStatus, out updateMoveStatus,
-                out updatedCurrHPFonts, out updatedCurrFPFonts, out updatedCurrMoveFonts);
+                out updatedCurrHPColor, out updatedCurrFPColor, out updatedCurrMoveColor);
 
             //  Update labels in this class/form...
             hpStatusLabel12.Text = updateHPStatus;
-            hpStatusLabel12.ForeColor = Color.FromName(updatedCurrHPFonts);
+            hpStatusLabel12.ForeColor = Color.FromName(updatedCurrHPColor);
 
             fpStatusLabel12.Text = updateFPStatus;
-            fpStatusLabel12.ForeColor = Color.FromName(updatedCurrFPFonts);
+            fpStatusLabel12.ForeColor = Color.FromName(updatedCurrFPColor);
 
             curMoveLabel12.Text = newCurrMove.ToString();
             curDodgeLabel12.Text = newCurrDodge.ToString();
             moveStatusLabel12.Text = updateMoveStatus;
-            moveStatusLabel12.ForeColor = Color.FromName(updatedCurrMoveFonts);
+            moveStatusLabel12.ForeColor = Color.FromName(updatedCurrMoveColor);
         }
 
 
@@ -954,25 +954,25 @@ namespace GURPS_HP_and_FP_Tracker
             Int32 newCurrMove;
             Int32 newCurrDodge;
 
-            string updatedCurrHPFonts;
-            string updatedCurrFPFonts;
-            string updatedCurrMoveFonts;
+            string updatedCurrHPColor;
+            string updatedCurrFPColor;
+            string updatedCurrMoveColor;
 
             updateLabels(char3HP, char3FP, curr3HP, curr3FP, char3Move, char3Dodge,
                 out newCurrMove, out newCurrDodge, out updateHPStatus, out updateFPStatus, out updateMoveStatus,
-                out updatedCurrHPFonts, out updatedCurrFPFonts, out updatedCurrMoveFonts);
+                out updatedCurrHPColor, out updatedCurrFPColor, out updatedCurrMoveColor);
 
             //  Update labels in this class/form...
             hpStatusLabel13.Text = updateHPStatus;
-            hpStatusLabel13.ForeColor = Color.FromName(updatedCurrHPFonts);
+            hpStatusLabel13.ForeColor = Color.FromName(updatedCurrHPColor);
 
             fpStatusLabel13.Text = updateFPStatus;
-            fpStatusLabel13.ForeColor = Color.FromName(updatedCurrFPFonts);
+            fpStatusLabel13.ForeColor = Color.FromName(updatedCurrFPColor);
 
             curMoveLabel13.Text = newCurrMove.ToString();
             curDodgeLabel13.Text = newCurrDodge.ToString();
             moveStatusLabel13.Text = updateMoveStatus;
-            moveStatusLabel13.ForeColor = Color.FromName(updatedCurrMoveFonts);
+            moveStatusLabel13.ForeColor = Color.FromName(updatedCurrMoveColor);
         }
 
 
@@ -1350,25 +1350,25 @@ namespace GURPS_HP_and_FP_Tracker
             Int32 newCurrMove;
             Int32 newCurrDodge;
 
-            string updatedCurrHPFonts;
-            string updatedCurrFPFonts;
-            string updatedCurrMoveFonts;
+            string updatedCurrHPColor;
+            string updatedCurrFPColor;
+            string updatedCurrMoveColor;
 
             updateLabels(char4HP, char4FP, curr4HP, curr4FP, char4Move, char4Dodge,
                 out newCurrMove, out newCurrDodge, out updateHPStatus, out updateFPStatus, out updateMoveStatus,
-                out updatedCurrHPFonts, out updatedCurrFPFonts, out updatedCurrMoveFonts);
+                out updatedCurrHPColor, out updatedCurrFPColor, out updatedCurrMoveColor);
 
             //  Update labels in this class/form...
             hpStatusLabel14.Text = updateHPStatus;
-            hpStatusLabel14.ForeColor = Color.FromName(updatedCurrHPFonts);
+            hpStatusLabel14.ForeColor = Color.FromName(updatedCurrHPColor);
 
             fpStatusLabel14.Text = updateFPStatus;
-            fpStatusLabel14.ForeColor = Color.FromName(updatedCurrFPFonts);
+            fpStatusLabel14.ForeColor = Color.FromName(updatedCurrFPColor);
 
             curMoveLabel14.Text = newCurrMove.ToString();
             curDodgeLabel14.Text = newCurrDodge.ToString();
             moveStatusLabel14.Text = updateMoveStatus;
-            moveStatusLabel14.ForeColor = Color.FromName(updatedCurrMoveFonts);
+            moveStatusLabel14.ForeColor = Color.FromName(updatedCurrMoveColor);
         }
 
 

@@ -245,12 +245,12 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         // Each press opens a new, separate timer window, so several can run for the same
         // character. Its title starts at "00:00" with the character name appended.
-        var f2 = new MyTimer();
+        var newTimer = new MyTimer();
 
-        f2.nameTextBox.Text = this.characterNameTextBox16.Text;
-        f2.Text = "00:00 - " + this.characterNameTextBox16.Text;
+        newTimer.nameTextBox.Text = this.characterNameTextBox16.Text;
+        newTimer.Text = "00:00 - " + this.characterNameTextBox16.Text;
 
-        f2.Show();
+        newTimer.Show();
     }
 
     private void lockInputBoxes16(object sender, System.EventArgs e)
@@ -511,12 +511,12 @@ public partial class Form1 : System.Windows.Forms.Form
     }
     private void timerButton17_Click(object sender, System.EventArgs e)
     {
-        var f2 = new MyTimer();
+        var newTimer = new MyTimer();
 
-        f2.nameTextBox.Text = this.characterNameTextBox17.Text;
-        f2.Text = "00:00 - " + this.characterNameTextBox17.Text;
+        newTimer.nameTextBox.Text = this.characterNameTextBox17.Text;
+        newTimer.Text = "00:00 - " + this.characterNameTextBox17.Text;
 
-        f2.Show();
+        newTimer.Show();
     }
     private void lockInputBoxes17(object sender, System.EventArgs e)
     {
@@ -767,12 +767,12 @@ public partial class Form1 : System.Windows.Forms.Form
     }
     private void timerButton18_Click(object sender, System.EventArgs e)
     {
-        var f2 = new MyTimer();
+        var newTimer = new MyTimer();
 
-        f2.nameTextBox.Text = this.characterNameTextBox18.Text;
-        f2.Text = "00:00 - " + this.characterNameTextBox18.Text;
+        newTimer.nameTextBox.Text = this.characterNameTextBox18.Text;
+        newTimer.Text = "00:00 - " + this.characterNameTextBox18.Text;
 
-        f2.Show();
+        newTimer.Show();
     }
 
     private void lockInputBoxes18(object sender, System.EventArgs e)

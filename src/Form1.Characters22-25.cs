@@ -15,14 +15,14 @@ namespace GURPS_HP_and_FP_Tracker
         private void setCharButton22_Click(object sender, EventArgs e)
         {
             DialogResult confirmResult = DialogResult.Yes;
-            int Min_Stat;
+            int minStat;
 
             // Energy-reserve mode allows base values of zero; normal characters need at least 1.
             // Dodge is checked separately and always needs 1 or more.
             if (energyReserveCheckBox22.Checked == true)
-                Min_Stat = 0;
+                minStat = 0;
             else
-                Min_Stat = 1;
+                minStat = 1;
 
             // Only a locked character whose button already reads "Reset" is asked to confirm. The
             // first Set goes ahead with the default Yes. The non-short-circuit & evaluates both
@@ -45,7 +45,7 @@ namespace GURPS_HP_and_FP_Tracker
 
                 characterNameTextBox22.Focus();
             }
-            else if (!int.TryParse(hpTextBox22.Text, out int hp) || hp < Min_Stat)
+            else if (!int.TryParse(hpTextBox22.Text, out int hp) || hp < minStat)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -54,7 +54,7 @@ namespace GURPS_HP_and_FP_Tracker
                 hpTextBox22.Focus();
                 hpTextBox22.SelectAll();
             }
-            else if (!int.TryParse(fpTextBox22.Text, out int fp) || fp < Min_Stat)
+            else if (!int.TryParse(fpTextBox22.Text, out int fp) || fp < minStat)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -63,7 +63,7 @@ namespace GURPS_HP_and_FP_Tracker
                 fpTextBox22.Focus();
                 fpTextBox22.SelectAll();
             }
-            else if (!int.TryParse(moveTextBox22.Text, out int move) || move < Min_Stat)
+            else if (!int.TryParse(moveTextBox22.Text, out int move) || move < minStat)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -120,17 +120,17 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void hpDownButton22_Click(object sender, EventArgs e)
         {
-            int Min_HP;
+            int minHP;
 
             if (energyReserveCheckBox22.Checked == true)
-                Min_HP = 0;
+                minHP = 0;
             else
-                Min_HP = -10 * charHP22;
+                minHP = -10 * charHP22;
 
             // The floor is -10 times base HP outside energy-reserve mode. Example: base HP 12
             // gives -120. The check is for equality, so it only holds if current HP reaches the
             // floor exactly, one step at a time.
-            if (curHP22 != Min_HP)
+            if (curHP22 != minHP)
                 curHP22 = curHP22 - 1;
 
             updateLabels22(sender, e);
@@ -166,23 +166,23 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void fpDownButton22_Click(object sender, EventArgs e)
         {
-            int Min_FP;
+            int minFP;
 
             if (energyReserveCheckBox22.Checked == true)
-                Min_FP = 0;
+                minFP = 0;
             else
-                Min_FP = -charFP22;
+                minFP = -charFP22;
 
             // While FP is at or below zero each further FP loss also costs one HP, so this runs
-            // before the FP step and uses the pre-decrement value. In energy-reserve mode Min_FP
+            // before the FP step and uses the pre-decrement value. In energy-reserve mode minFP
             // is 0, so the test can never pass and no HP is lost.
-            if (curFP22 <= 0 && curFP22 > Min_FP)
+            if (curFP22 <= 0 && curFP22 > minFP)
                 hpDownButton22_Click(sender, e);
 
             // Stops on exact equality with the floor, not "less than", so a value already below
             // the floor keeps falling. Example: base FP 12 gives a floor of -12; pressing at -12
             // leaves it unchanged.
-            if (curFP22 != Min_FP)
+            if (curFP22 != minFP)
                 curFP22 = curFP22 - 1;
 
             updateLabels22(sender, e);
@@ -300,12 +300,12 @@ namespace GURPS_HP_and_FP_Tracker
         private void setCharButton23_Click(object sender, EventArgs e)
         {
             DialogResult confirmResult = DialogResult.Yes;
-            int Min_Stat;
+            int minStat;
 
             if (energyReserveCheckBox23.Checked == true)
-                Min_Stat = 0;
+                minStat = 0;
             else
-                Min_Stat = 1;
+                minStat = 1;
 
             if (lockCheckBox23.Checked == true &
                 setCharButton23.Text == "Reset")
@@ -324,7 +324,7 @@ namespace GURPS_HP_and_FP_Tracker
 
                 characterNameTextBox23.Focus();
             }
-            else if (!int.TryParse(hpTextBox23.Text, out int hp) || hp < Min_Stat)
+            else if (!int.TryParse(hpTextBox23.Text, out int hp) || hp < minStat)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -333,7 +333,7 @@ namespace GURPS_HP_and_FP_Tracker
                 hpTextBox23.Focus();
                 hpTextBox23.SelectAll();
             }
-            else if (!int.TryParse(fpTextBox23.Text, out int fp) || fp < Min_Stat)
+            else if (!int.TryParse(fpTextBox23.Text, out int fp) || fp < minStat)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -342,7 +342,7 @@ namespace GURPS_HP_and_FP_Tracker
                 fpTextBox23.Focus();
                 fpTextBox23.SelectAll();
             }
-            else if (!int.TryParse(moveTextBox23.Text, out int move) || move < Min_Stat)
+            else if (!int.TryParse(moveTextBox23.Text, out int move) || move < minStat)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -390,15 +390,15 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void hpDownButton23_Click(object sender, EventArgs e)
         {
-            int Min_HP;
+            int minHP;
 
             if (energyReserveCheckBox23.Checked == true)
-                Min_HP = 0;
+                minHP = 0;
             else
-                Min_HP = -10 * charHP23;
+                minHP = -10 * charHP23;
 
             // Equality floor at -10 times base HP in normal mode and 0 in energy-reserve mode.
-            if (curHP23 != Min_HP)
+            if (curHP23 != minHP)
                 curHP23 = curHP23 - 1;
 
             updateLabels23(sender, e);
@@ -430,20 +430,20 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void fpDownButton23_Click(object sender, EventArgs e)
         {
-            int Min_FP;
+            int minFP;
 
             if (energyReserveCheckBox23.Checked == true)
-                Min_FP = 0;
+                minFP = 0;
             else
-                Min_FP = -charFP23;
+                minFP = -charFP23;
 
             // Checked before the FP decrement: at zero or below, one HP goes with each FP step,
             // but never in reserve mode, where the floor is 0.
-            if (curFP23 <= 0 && curFP23 > Min_FP)
+            if (curFP23 <= 0 && curFP23 > minFP)
                 hpDownButton23_Click(sender, e);
 
             // The FP floor is the negative of base FP in normal mode.
-            if (curFP23 != Min_FP)
+            if (curFP23 != minFP)
                 curFP23 = curFP23 - 1;
 
             updateLabels23(sender, e);
@@ -618,12 +618,12 @@ namespace GURPS_HP_and_FP_Tracker
         private void setCharButton24_Click(object sender, EventArgs e)
         {
             DialogResult confirmResult = DialogResult.Yes;
-            int Min_Stat;
+            int minStat;
 
             if (energyReserveCheckBox24.Checked == true)
-                Min_Stat = 0;
+                minStat = 0;
             else
-                Min_Stat = 1;
+                minStat = 1;
 
             if (lockCheckBox24.Checked == true &
                 setCharButton24.Text == "Reset")
@@ -642,7 +642,7 @@ namespace GURPS_HP_and_FP_Tracker
 
                 characterNameTextBox24.Focus();
             }
-            else if (!int.TryParse(hpTextBox24.Text, out int hp) || hp < Min_Stat)
+            else if (!int.TryParse(hpTextBox24.Text, out int hp) || hp < minStat)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -651,7 +651,7 @@ namespace GURPS_HP_and_FP_Tracker
                 hpTextBox24.Focus();
                 hpTextBox24.SelectAll();
             }
-            else if (!int.TryParse(fpTextBox24.Text, out int fp) || fp < Min_Stat)
+            else if (!int.TryParse(fpTextBox24.Text, out int fp) || fp < minStat)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -660,7 +660,7 @@ namespace GURPS_HP_and_FP_Tracker
                 fpTextBox24.Focus();
                 fpTextBox24.SelectAll();
             }
-            else if (!int.TryParse(moveTextBox24.Text, out int move) || move < Min_Stat)
+            else if (!int.TryParse(moveTextBox24.Text, out int move) || move < minStat)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -709,15 +709,15 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void hpDownButton24_Click(object sender, EventArgs e)
         {
-            int Min_HP;
+            int minHP;
 
             if (energyReserveCheckBox24.Checked == true)
-                Min_HP = 0;
+                minHP = 0;
             else
-                Min_HP = -10 * charHP24;
+                minHP = -10 * charHP24;
 
             // Equality test against the floor, -10 times base HP, or 0 in reserve mode.
-            if (curHP24 != Min_HP)
+            if (curHP24 != minHP)
                 curHP24 = curHP24 - 1;
 
             updateLabels24(sender, e);
@@ -749,19 +749,19 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void fpDownButton24_Click(object sender, EventArgs e)
         {
-            int Min_FP;
+            int minFP;
 
             if (energyReserveCheckBox24.Checked == true)
-                Min_FP = 0;
+                minFP = 0;
             else
-                Min_FP = -charFP24;
+                minFP = -charFP24;
 
             // One HP is lost per FP step once FP is at or below zero, unless the FP floor has been
             // reached. This is evaluated before FP is lowered.
-            if (curFP24 <= 0 && curFP24 > Min_FP)
+            if (curFP24 <= 0 && curFP24 > minFP)
                 hpDownButton24_Click(sender, e);
 
-            if (curFP24 != Min_FP)
+            if (curFP24 != minFP)
                 curFP24 = curFP24 - 1;
 
             updateLabels24(sender, e);
@@ -968,12 +968,12 @@ namespace GURPS_HP_and_FP_Tracker
         private void setCharButton25_Click(object sender, EventArgs e)
         {
             DialogResult confirmResult = DialogResult.Yes;
-            int Min_Stat;
+            int minStat;
 
             if (energyReserveCheckBox25.Checked == true)
-                Min_Stat = 0;
+                minStat = 0;
             else
-                Min_Stat = 1;
+                minStat = 1;
 
             if (lockCheckBox25.Checked == true &
                 setCharButton25.Text == "Reset")
@@ -992,7 +992,7 @@ namespace GURPS_HP_and_FP_Tracker
 
                 characterNameTextBox25.Focus();
             }
-            else if (!int.TryParse(hpTextBox25.Text, out int hp) || hp < Min_Stat)
+            else if (!int.TryParse(hpTextBox25.Text, out int hp) || hp < minStat)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -1001,7 +1001,7 @@ namespace GURPS_HP_and_FP_Tracker
                 hpTextBox25.Focus();
                 hpTextBox25.SelectAll();
             }
-            else if (!int.TryParse(fpTextBox25.Text, out int fp) || fp < Min_Stat)
+            else if (!int.TryParse(fpTextBox25.Text, out int fp) || fp < minStat)
             {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -1010,7 +1010,7 @@ namespace GURPS_HP_and_FP_Tracker
                 fpTextBox25.Focus();
                 fpTextBox25.SelectAll();
             }
-            else if (!int.TryParse(moveTextBox25.Text, out int move) || move < Min_Stat)
+            else if (!int.TryParse(moveTextBox25.Text, out int move) || move < minStat)
             {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation,
@@ -1060,15 +1060,15 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void hpDownButton25_Click(object sender, EventArgs e)
         {
-            int Min_HP;
+            int minHP;
 
             if (energyReserveCheckBox25.Checked == true)
-                Min_HP = 0;
+                minHP = 0;
             else
-                Min_HP = -10 * charHP25;
+                minHP = -10 * charHP25;
 
             // The floor is -10 times base HP in normal mode; in reserve mode HP stops at 0.
-            if (curHP25 != Min_HP)
+            if (curHP25 != minHP)
                 curHP25 = curHP25 - 1;
 
             updateLabels25(sender, e);
@@ -1104,19 +1104,19 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void fpDownButton25_Click(object sender, EventArgs e)
         {
-            int Min_FP;
+            int minFP;
 
             if (energyReserveCheckBox25.Checked == true)
-                Min_FP = 0;
+                minFP = 0;
             else
-                Min_FP = -charFP25;
+                minFP = -charFP25;
 
             // At or below zero FP, each FP loss also takes one HP until FP reaches its floor of
             // minus base FP.
-            if (curFP25 <= 0 && curFP25 > Min_FP)
+            if (curFP25 <= 0 && curFP25 > minFP)
                 hpDownButton25_Click(sender, e);
 
-            if (curFP25 != Min_FP)
+            if (curFP25 != minFP)
                 curFP25 = curFP25 - 1;
 
             updateLabels25(sender, e);

@@ -102,10 +102,10 @@ namespace GURPS_HP_and_FP_Tracker {
         private void timerButton26_Click(object sender, EventArgs e) {
             // Each click opens a new independent timer window. Its title starts at 00:00 followed
             // by the character name as it reads at click time.
-            MyTimer timerBoxMod = new MyTimer();
-            timerBoxMod.nameTextBox.Text = characterNameTextBox26.Text;
-            timerBoxMod.Text = "00:00 - " + characterNameTextBox26.Text;
-            timerBoxMod.Show();
+            MyTimer newTimer = new MyTimer();
+            newTimer.nameTextBox.Text = characterNameTextBox26.Text;
+            newTimer.Text = "00:00 - " + characterNameTextBox26.Text;
+            newTimer.Show();
         }
 
         /// <summary>
@@ -151,16 +151,16 @@ namespace GURPS_HP_and_FP_Tracker {
         }
 
         private void setCharButton26_Click(object sender, EventArgs e) {
-            var testChoice = DialogResult.Yes;
+            var result = DialogResult.Yes;
 
             // Energy-reserve rows accept HP, FP and Move of 0, while normal characters need at
             // least 1. Dodge is held to at least 1 in both modes.
-            var baseStatResults = energyReserveCheckBox26.Checked ? 0 : 1;
+            var lowestValue = energyReserveCheckBox26.Checked ? 0 : 1;
 
             // A confirmation is asked only when the row is locked and the button already reads
-            // "Reset". A first Set keeps testChoice at Yes, so it goes through without a prompt.
+            // "Reset". A first Set keeps result at Yes, so it goes through without a prompt.
             if (lockCheckBox26.Checked & (setCharButton26.Text == "Reset")) {
-                testChoice = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?",
+                result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?",
                     "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
             // Checks run in order and stop at the first failure, focusing the bad box.
@@ -168,17 +168,17 @@ namespace GURPS_HP_and_FP_Tracker {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 characterNameTextBox26.Focus();
-            } else if (!(int.TryParse(hpTextBox26.Text, out int hp)) || hp < baseStatResults) {
+            } else if (!(int.TryParse(hpTextBox26.Text, out int hp)) || hp < lowestValue) {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 hpTextBox26.Focus();
                 hpTextBox26.SelectAll();
-            } else if (!(int.TryParse(fpTextBox26.Text, out int fp)) || fp < baseStatResults) {
+            } else if (!(int.TryParse(fpTextBox26.Text, out int fp)) || fp < lowestValue) {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 fpTextBox26.Focus();
                 fpTextBox26.SelectAll();
-            } else if (!(int.TryParse(moveTextBox26.Text, out int move)) || move < baseStatResults) {
+            } else if (!(int.TryParse(moveTextBox26.Text, out int move)) || move < lowestValue) {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 moveTextBox26.Focus();
@@ -188,7 +188,7 @@ namespace GURPS_HP_and_FP_Tracker {
                     MessageBoxIcon.Warning);
                 dodgeTextBox26.Focus();
                 dodgeTextBox26.SelectAll();
-            } else if (testChoice == DialogResult.Yes) {
+            } else if (result == DialogResult.Yes) {
                 // This runs only when every field is valid and any reset was confirmed. Answering
                 // No leaves the current and base values untouched.
                 setCharButton26.Text = "Reset";
@@ -217,11 +217,11 @@ namespace GURPS_HP_and_FP_Tracker {
         private void hpDownButton26_Click(object sender, EventArgs e) {
             // The HP floor is -10 times base HP, or 0 in energy-reserve mode. For example, base HP
             // 12 stops at -120.
-            var baseStatResults = energyReserveCheckBox26.Checked ? 0 : -10 * charHP26;
+            var lowestValue = energyReserveCheckBox26.Checked ? 0 : -10 * charHP26;
 
             // This tests equality, not a lower bound, so a value already below the floor would
             // keep dropping. The energy-reserve handler clamps negatives to 0 for this reason.
-            if (curHP26 != baseStatResults) {
+            if (curHP26 != lowestValue) {
                 curHP26 -= 1;
             }
             updateLabels26(sender, e);
@@ -250,19 +250,19 @@ namespace GURPS_HP_and_FP_Tracker {
         private void fpDownButton26_Click(object sender, EventArgs e) {
             // The FP floor is minus base FP, or 0 in energy-reserve mode. For example, base FP 10
             // stops at -10.
-            var baseStatResults = energyReserveCheckBox26.Checked ? 0 : -charFP26;
+            var lowestValue = energyReserveCheckBox26.Checked ? 0 : -charFP26;
 
             // Once FP is at or below 0, each further FP loss also costs 1 HP. This test uses the
             // value before the decrement below. With base FP 10, going from 0 to -1 costs 1 HP,
             // and no HP is lost at -10. In energy-reserve mode the floor is 0, so 0 > 0 fails and
             // HP is never touched.
-            if (curFP26 <= 0 && curFP26 > baseStatResults) {
+            if (curFP26 <= 0 && curFP26 > lowestValue) {
                 hpDownButton26_Click(sender, e);
             }
 
             // Keep this after the HP check. Decrementing first would shift the range in which HP
             // is charged by one step.
-            if (curFP26 != baseStatResults) {
+            if (curFP26 != lowestValue) {
                 curFP26 -= 1;
             }
 
@@ -367,10 +367,10 @@ namespace GURPS_HP_and_FP_Tracker {
         //-------------------------
 
         private void timerButton27_Click(object sender, EventArgs e) {
-            MyTimer timerBoxMod = new MyTimer();
-            timerBoxMod.nameTextBox.Text = characterNameTextBox27.Text;
-            timerBoxMod.Text = "00:00 - " + characterNameTextBox27.Text;
-            timerBoxMod.Show();
+            MyTimer newTimer = new MyTimer();
+            newTimer.nameTextBox.Text = characterNameTextBox27.Text;
+            newTimer.Text = "00:00 - " + characterNameTextBox27.Text;
+            newTimer.Show();
         }
 
         private void lockInputBoxes27(object sender, EventArgs e) {
@@ -404,31 +404,31 @@ namespace GURPS_HP_and_FP_Tracker {
         }
 
         private void setCharButton27_Click(object sender, EventArgs e) {
-            var testChoice = DialogResult.Yes;
+            var result = DialogResult.Yes;
 
             // Same rule as row 26: the minimum is 0 in energy-reserve mode and 1 otherwise, and
             // Dodge must be at least 1.
-            var baseStatResults = energyReserveCheckBox27.Checked ? 0 : 1;
+            var lowestValue = energyReserveCheckBox27.Checked ? 0 : 1;
 
             if (lockCheckBox27.Checked & (setCharButton27.Text == "Reset")) {
-                testChoice = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?",
+                result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?",
                     "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
             if (characterNameTextBox27.Text == "" && !energyReserveCheckBox27.Checked) {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 characterNameTextBox27.Focus();
-            } else if (!(int.TryParse(hpTextBox27.Text, out int hp)) || hp < baseStatResults) {
+            } else if (!(int.TryParse(hpTextBox27.Text, out int hp)) || hp < lowestValue) {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 hpTextBox27.Focus();
                 hpTextBox27.SelectAll();
-            } else if (!(int.TryParse(fpTextBox27.Text, out int fp)) || fp < baseStatResults) {
+            } else if (!(int.TryParse(fpTextBox27.Text, out int fp)) || fp < lowestValue) {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 fpTextBox27.Focus();
                 fpTextBox27.SelectAll();
-            } else if (!(int.TryParse(moveTextBox27.Text, out int move)) || move < baseStatResults) {
+            } else if (!(int.TryParse(moveTextBox27.Text, out int move)) || move < lowestValue) {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 moveTextBox27.Focus();
@@ -438,7 +438,7 @@ namespace GURPS_HP_and_FP_Tracker {
                     MessageBoxIcon.Warning);
                 dodgeTextBox27.Focus();
                 dodgeTextBox27.SelectAll();
-            } else if (testChoice == DialogResult.Yes) {
+            } else if (result == DialogResult.Yes) {
                 setCharButton27.Text = "Reset";
                 lockInputBoxes27(sender, e);
                 charHP27 = hp; charFP27 = fp; charMove27 = move; charDodge27 = dodge;
@@ -461,9 +461,9 @@ namespace GURPS_HP_and_FP_Tracker {
         }
 
         private void hpDownButton27_Click(object sender, EventArgs e) {
-            var baseStatResults = energyReserveCheckBox27.Checked ? 0 : -10 * charHP27;
+            var lowestValue = energyReserveCheckBox27.Checked ? 0 : -10 * charHP27;
 
-            if (curHP27 != baseStatResults) {
+            if (curHP27 != lowestValue) {
                 curHP27 -= 1;
             }
             updateLabels27(sender, e);
@@ -489,14 +489,14 @@ namespace GURPS_HP_and_FP_Tracker {
         }
 
         private void fpDownButton27_Click(object sender, EventArgs e) {
-            var baseStatResults = energyReserveCheckBox27.Checked ? 0 : -charFP27;
+            var lowestValue = energyReserveCheckBox27.Checked ? 0 : -charFP27;
 
             // FP loss at or below 0 also costs 1 HP, checked before the FP decrement.
-            if (curFP27 <= 0 && curFP27 > baseStatResults) {
+            if (curFP27 <= 0 && curFP27 > lowestValue) {
                 hpDownButton27_Click(sender, e);
             }
 
-            if (curFP27 != baseStatResults) {
+            if (curFP27 != lowestValue) {
                 curFP27 -= 1;
             }
 
@@ -587,10 +587,10 @@ namespace GURPS_HP_and_FP_Tracker {
         //-------------------------
 
         private void timerButton28_Click(object sender, EventArgs e) {
-            MyTimer timerBoxMod = new MyTimer();
-            timerBoxMod.nameTextBox.Text = characterNameTextBox28.Text;
-            timerBoxMod.Text = "00:00 - " + characterNameTextBox28.Text;
-            timerBoxMod.Show();
+            MyTimer newTimer = new MyTimer();
+            newTimer.nameTextBox.Text = characterNameTextBox28.Text;
+            newTimer.Text = "00:00 - " + characterNameTextBox28.Text;
+            newTimer.Show();
         }
 
         private void lockInputBoxes28(object sender, EventArgs e) {
@@ -624,31 +624,31 @@ namespace GURPS_HP_and_FP_Tracker {
         }
 
         private void setCharButton28_Click(object sender, EventArgs e) {
-            var testChoice = DialogResult.Yes;
+            var result = DialogResult.Yes;
 
             // Same rule as row 26: the minimum is 0 in energy-reserve mode and 1 otherwise, and
             // Dodge must be at least 1.
-            var baseStatResults = energyReserveCheckBox28.Checked ? 0 : 1;
+            var lowestValue = energyReserveCheckBox28.Checked ? 0 : 1;
 
             if (lockCheckBox28.Checked & (setCharButton28.Text == "Reset")) {
-                testChoice = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?",
+                result = MessageBox.Show("Are you sure you want to Reset this characters HP & FP to base values?",
                     "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             }
             if (characterNameTextBox28.Text == "" && !energyReserveCheckBox28.Checked) {
                 MessageBox.Show("     Please enter a character name", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 characterNameTextBox28.Focus();
-            } else if (!(int.TryParse(hpTextBox28.Text, out int hp)) || hp < baseStatResults) {
+            } else if (!(int.TryParse(hpTextBox28.Text, out int hp)) || hp < lowestValue) {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 hpTextBox28.Focus();
                 hpTextBox28.SelectAll();
-            } else if (!(int.TryParse(fpTextBox28.Text, out int fp)) || fp < baseStatResults) {
+            } else if (!(int.TryParse(fpTextBox28.Text, out int fp)) || fp < lowestValue) {
                 MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 fpTextBox28.Focus();
                 fpTextBox28.SelectAll();
-            } else if (!(int.TryParse(moveTextBox28.Text, out int move)) || move < baseStatResults) {
+            } else if (!(int.TryParse(moveTextBox28.Text, out int move)) || move < lowestValue) {
                 MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
                 moveTextBox28.Focus();
@@ -658,7 +658,7 @@ namespace GURPS_HP_and_FP_Tracker {
                     MessageBoxIcon.Warning);
                 dodgeTextBox28.Focus();
                 dodgeTextBox28.SelectAll();
-            } else if (testChoice == DialogResult.Yes) {
+            } else if (result == DialogResult.Yes) {
                 setCharButton28.Text = "Reset";
                 lockInputBoxes28(sender, e);
                 charHP28 = hp; charFP28 = fp; charMove28 = move; charDodge28 = dodge;
@@ -681,9 +681,9 @@ namespace GURPS_HP_and_FP_Tracker {
         }
 
         private void hpDownButton28_Click(object sender, EventArgs e) {
-            var baseStatResults = energyReserveCheckBox28.Checked ? 0 : -10 * charHP28;
+            var lowestValue = energyReserveCheckBox28.Checked ? 0 : -10 * charHP28;
 
-            if (curHP28 != baseStatResults) {
+            if (curHP28 != lowestValue) {
                 curHP28 -= 1;
             }
             updateLabels28(sender, e);
@@ -709,14 +709,14 @@ namespace GURPS_HP_and_FP_Tracker {
         }
 
         private void fpDownButton28_Click(object sender, EventArgs e) {
-            var baseStatResults = energyReserveCheckBox28.Checked ? 0 : -charFP28;
+            var lowestValue = energyReserveCheckBox28.Checked ? 0 : -charFP28;
 
             // FP loss at or below 0 also costs 1 HP, checked before the FP decrement.
-            if (curFP28 <= 0 && curFP28 > baseStatResults) {
+            if (curFP28 <= 0 && curFP28 > lowestValue) {
                 hpDownButton28_Click(sender, e);
             }
 
-            if (curFP28 != baseStatResults) {
+            if (curFP28 != lowestValue) {
                 curFP28 -= 1;
             }
 
@@ -807,10 +807,10 @@ namespace GURPS_HP_and_FP_Tracker {
         //-------------------------
 
         private void timerButton29_Click(object sender, EventArgs e) {
-            MyTimer timerBoxMod = new MyTimer();
-            timerBoxMod.nameTextBox.Text = characterNameTextBox29.Text;
-            timerBoxMod.Text = "00:00 - " + characterNameTextBox29.Text;
-            timerBoxMod.Show();
+            MyTimer newTimer = new MyTimer();
+            newTimer.nameTextBox.Text = characterNameTextBox29.Text;
+            newTimer.Text = "00:00 - " + characterNameTextBox29.Text;
+            newTimer.Show();
         }
 
         /// <summary>

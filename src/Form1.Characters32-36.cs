@@ -263,20 +263,20 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void hpDownButton33_Click(object sender, EventArgs e)
         {
-            int endOfRecovery;
+            int lowestValue;
             if (energyReserveCheckBox33.Checked == true)
             {
-                endOfRecovery = 0;
+                lowestValue = 0;
             }
             else
             {
                 // A normal character can fall to -10 times its base HP, so charHP 12 gives -120.
                 // An energy reserve stops at 0.
-                endOfRecovery = -10 * charHP33;
+                lowestValue = -10 * charHP33;
             }
             // The floor is tested with != and not <=, so curHP must never start below it. The
             // energy reserve toggle clamps negatives to 0 for that reason.
-            if (curHP33 != endOfRecovery)
+            if (curHP33 != lowestValue)
             {
                 curHP33 -= 1;
             }
@@ -318,27 +318,27 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void fpDownButton33_Click(object sender, EventArgs e)
         {
-            int endOfRecovery;
+            int lowestValue;
             if (energyReserveCheckBox33.Checked == true)
             {
-                endOfRecovery = 0;
+                lowestValue = 0;
             }
             else
             {
                 // A normal character can fall to minus its base FP, so charFP 10 gives a floor of
                 // -10. An energy reserve stops at 0.
-                endOfRecovery = -charFP33;
+                lowestValue = -charFP33;
             }
             // While FP is at or below zero, each further FP lost also costs one HP. HP is taken
             // before FP drops, so the step from 0 to -1 costs HP. For charFP 10 the floor is -10:
             // going from 0 down to -10 costs 10 HP, and pressing again at -10 changes nothing.
-            if (curFP33 <= 0 && curFP33 > endOfRecovery)
+            if (curFP33 <= 0 && curFP33 > lowestValue)
             {
                 this.hpDownButton33_Click(sender, e);
             }
             // The floor is tested with != and not <=. A value already below the floor would keep
             // dropping, which is why the energy reserve toggle clamps negatives to 0.
-            if (curFP33 != endOfRecovery)
+            if (curFP33 != lowestValue)
             {
                 curFP33 -= 1;
             }
@@ -578,18 +578,18 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void hpDownButton34_Click(object sender, EventArgs e)
         {
-            int endOfRecovery;
+            int lowestValue;
             if (energyReserveCheckBox34.Checked == true)
             {
-                endOfRecovery = 0;
+                lowestValue = 0;
             }
             else
             {
                 // For charHP 10 the floor is -100. An energy reserve stops at 0.
-                endOfRecovery = -10 * charHP34;
+                lowestValue = -10 * charHP34;
             }
             // The exact-match test relies on curHP34 never starting below the floor.
-            if (curHP34 != endOfRecovery)
+            if (curHP34 != lowestValue)
             {
                 curHP34 -= 1;
             }
@@ -623,22 +623,22 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void fpDownButton34_Click(object sender, EventArgs e)
         {
-            int endOfRecovery;
+            int lowestValue;
             if (energyReserveCheckBox34.Checked == true)
             {
-                endOfRecovery = 0;
+                lowestValue = 0;
             }
             else
             {
                 // For charFP 8 the floor is -8. An energy reserve stops at 0.
-                endOfRecovery = -charFP34;
+                lowestValue = -charFP34;
             }
             // Below zero FP, each step also costs one HP, taken before the FP drop.
-            if (curFP34 <= 0 && curFP34 > endOfRecovery)
+            if (curFP34 <= 0 && curFP34 > lowestValue)
             {
                 this.hpDownButton34_Click(sender, e);
             }
-            if (curFP34 != endOfRecovery)
+            if (curFP34 != lowestValue)
             {
                 curFP34 -= 1;
             }
@@ -855,17 +855,17 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void hpDownButton35_Click(object sender, EventArgs e)
         {
-            int endOfRecovery;
+            int lowestValue;
             if (energyReserveCheckBox35.Checked == true)
             {
-                endOfRecovery = 0;
+                lowestValue = 0;
             }
             else
             {
                 // For charHP 10 the floor is -100. An energy reserve stops at 0.
-                endOfRecovery = -10 * charHP35;
+                lowestValue = -10 * charHP35;
             }
-            if (curHP35 != endOfRecovery)
+            if (curHP35 != lowestValue)
             {
                 curHP35 -= 1;
             }
@@ -899,22 +899,22 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void fpDownButton35_Click(object sender, EventArgs e)
         {
-            int endOfRecovery;
+            int lowestValue;
             if (energyReserveCheckBox35.Checked == true)
             {
-                endOfRecovery = 0;
+                lowestValue = 0;
             }
             else
             {
                 // For charFP 8 the floor is -8. An energy reserve stops at 0.
-                endOfRecovery = -charFP35;
+                lowestValue = -charFP35;
             }
             // HP is lost before FP drops, for each step at or below zero FP.
-            if (curFP35 <= 0 && curFP35 > endOfRecovery)
+            if (curFP35 <= 0 && curFP35 > lowestValue)
             {
                 this.hpDownButton35_Click(sender, e);
             }
-            if (curFP35 != endOfRecovery)
+            if (curFP35 != lowestValue)
             {
                 curFP35 -= 1;
             }

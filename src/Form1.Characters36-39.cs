@@ -253,11 +253,11 @@ namespace GURPS_HP_and_FP_Tracker
         /// </summary>
         private void timerButton37_Click(object sender, EventArgs e)
         {
-            MyTimer formOpen = new MyTimer();
+            MyTimer newTimer = new MyTimer();
 
-            formOpen.nameTextBox.Text = characterNameTextBox37.Text;
-            formOpen.Text = "00:00 - " + characterNameTextBox37.Text;
-            formOpen.Show();
+            newTimer.nameTextBox.Text = characterNameTextBox37.Text;
+            newTimer.Text = "00:00 - " + characterNameTextBox37.Text;
+            newTimer.Show();
         }
 
         /// <summary>
@@ -496,11 +496,11 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void timerButton38_Click(object sender, EventArgs e)
         {
-            MyTimer formOpen = new MyTimer();
+            MyTimer newTimer = new MyTimer();
 
-            formOpen.nameTextBox.Text = characterNameTextBox38.Text;
-            formOpen.Text = "00:00 - " + characterNameTextBox38.Text;
-            formOpen.Show();
+            newTimer.nameTextBox.Text = characterNameTextBox38.Text;
+            newTimer.Text = "00:00 - " + characterNameTextBox38.Text;
+            newTimer.Show();
         }
 
         private void lockInputBoxes38(object sender, EventArgs e)
@@ -711,11 +711,11 @@ namespace GURPS_HP_and_FP_Tracker
 
         private void timerButton39_Click(object sender, EventArgs e)
         {
-            MyTimer formOpen = new MyTimer();
+            MyTimer newTimer = new MyTimer();
 
-            formOpen.nameTextBox.Text = characterNameTextBox39.Text;
-            formOpen.Text = "00:00 - " + characterNameTextBox39.Text;
-            formOpen.Show();
+            newTimer.nameTextBox.Text = characterNameTextBox39.Text;
+            newTimer.Text = "00:00 - " + characterNameTextBox39.Text;
+            newTimer.Show();
         }
 
         private void lockInputBoxes39(object sender, EventArgs e)

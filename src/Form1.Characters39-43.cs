@@ -214,17 +214,17 @@ namespace GURPS_HP_and_FP_Tracker
 
             DialogResult dialogResult = DialogResult.Yes;
 
-            int erPull;
+            int lowestValue;
 
             // Minimum allowed for HP, FP and Move: 0 for an energy reserve, 1 for a character.
             // Dodge always needs at least 1.
             if (energyReserveCheckBox40.Checked == true)
             {
-                erPull = 0;
+                lowestValue = 0;
             }
             else
             {
-                erPull = 1;  
+                lowestValue = 1;  
             }
 
 
@@ -246,7 +246,7 @@ namespace GURPS_HP_and_FP_Tracker
 
             // The message says numeric, but it also appears for values below the minimum, such as
             // 0 HP on a character.
-            if (!(int.TryParse(hpTextBox40.Text, out int hp)) || hp < erPull)
+            if (!(int.TryParse(hpTextBox40.Text, out int hp)) || hp < lowestValue)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox40.Focus();
@@ -254,7 +254,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
             else
             {
-                if (!(int.TryParse(fpTextBox40.Text, out int fp)) || fp < erPull)
+                if (!(int.TryParse(fpTextBox40.Text, out int fp)) || fp < lowestValue)
                 {
                     MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     fpTextBox40.Focus();
@@ -262,7 +262,7 @@ namespace GURPS_HP_and_FP_Tracker
                 }
                 else
                 {
-                    if (!(int.TryParse(moveTextBox40.Text, out int move)) || move < erPull)
+                    if (!(int.TryParse(moveTextBox40.Text, out int move)) || move < lowestValue)
                     {
                         MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         moveTextBox40.Focus();
@@ -336,20 +336,20 @@ namespace GURPS_HP_and_FP_Tracker
         /// </summary>
         private void hpDownButton40_Click(object sender, EventArgs e)
         {
-            int erPull;
+            int lowestValue;
 
             if (energyReserveCheckBox40.Checked == true)
             {
-                erPull = 0;
+                lowestValue = 0;
             }
             else
             {
-                erPull = -10 * charHP40;
+                lowestValue = -10 * charHP40;
             }
 
             // The floor test is equality, not less-than. A value already below the floor would
             // keep falling, which is why the reserve handler clamps negatives up to 0.
-            if (curHP40 != erPull)
+            if (curHP40 != lowestValue)
             {
                 curHP40 = curHP40 - 1;
             }
@@ -404,22 +404,22 @@ namespace GURPS_HP_and_FP_Tracker
         /// </summary>
         private void fpDownButton40_Click(object sender, EventArgs e)
         {
-            int erPull;
+            int lowestValue;
 
             if (energyReserveCheckBox40.Checked == true)
             {
-                erPull = 0;
+                lowestValue = 0;
             }
             else
             {
-                erPull = -1 * charFP40;
+                lowestValue = -1 * charFP40;
             }
 
             // At FP 0 or below, each further FP loss also costs one HP. This runs before the FP
             // decrement, so the test sees the old value. With base 10 and FP 0, one click leaves
             // FP -1 and HP one lower. At -10 nothing changes. For a reserve the floor is 0, so
             // this test can never pass and HP is never touched.
-            if (curFP40 <= 0 && curFP40 > erPull)
+            if (curFP40 <= 0 && curFP40 > lowestValue)
             {
                 // This call computes its own HP floor and redraws the labels. The redraw is
                 // repeated below after FP changes.
@@ -427,7 +427,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
 
 
-            if (curFP40 != erPull)
+            if (curFP40 != lowestValue)
             {
                 curFP40 = curFP40 - 1;
             }
@@ -618,17 +618,17 @@ namespace GURPS_HP_and_FP_Tracker
 
             DialogResult dialogResult = DialogResult.Yes;
 
-            int erPull;
+            int lowestValue;
 
             // The minimum is 0 for a reserve and 1 for a character. It applies to HP, FP and Move
             // only.
             if (energyReserveCheckBox41.Checked == true)
             {
-                erPull = 0;
+                lowestValue = 0;
             }
             else
             {
-                erPull = 1;
+                lowestValue = 1;
             }
 
 
@@ -647,7 +647,7 @@ namespace GURPS_HP_and_FP_Tracker
                 return;
             }
 
-            if (!(int.TryParse(hpTextBox41.Text, out int hp)) || hp < erPull)
+            if (!(int.TryParse(hpTextBox41.Text, out int hp)) || hp < lowestValue)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox41.Focus();
@@ -655,7 +655,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
             else
             {
-                if (!(int.TryParse(fpTextBox41.Text, out int fp)) || fp < erPull)
+                if (!(int.TryParse(fpTextBox41.Text, out int fp)) || fp < lowestValue)
                 {
                     MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     fpTextBox41.Focus();
@@ -663,7 +663,7 @@ namespace GURPS_HP_and_FP_Tracker
                 }
                 else
                 {
-                    if (!(int.TryParse(moveTextBox41.Text, out int move)) || move < erPull)
+                    if (!(int.TryParse(moveTextBox41.Text, out int move)) || move < lowestValue)
                     {
                         MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         moveTextBox41.Focus();
@@ -724,18 +724,18 @@ namespace GURPS_HP_and_FP_Tracker
         /// </summary>
         private void hpDownButton41_Click(object sender, EventArgs e)
         {
-            int erPull;
+            int lowestValue;
 
             if (energyReserveCheckBox41.Checked == true)
             {
-                erPull = 0;
+                lowestValue = 0;
             }
             else
             {
-                erPull = -10 * charHP41;
+                lowestValue = -10 * charHP41;
             }
 
-            if (curHP41 != erPull)
+            if (curHP41 != lowestValue)
             {
                 curHP41 = curHP41 - 1;
             }
@@ -778,26 +778,26 @@ namespace GURPS_HP_and_FP_Tracker
         /// </summary>
         private void fpDownButton41_Click(object sender, EventArgs e)
         {
-            int erPull;
+            int lowestValue;
 
             if (energyReserveCheckBox41.Checked == true)
             {
-                erPull = 0;
+                lowestValue = 0;
             }
             else
             {
-                erPull = -1 * charFP41;
+                lowestValue = -1 * charFP41;
             }
 
             // This also fires at exactly 0 FP, so the click that takes FP from 0 to -1 already
             // costs HP.
-            if (curFP41 <= 0 && curFP41 > erPull)
+            if (curFP41 <= 0 && curFP41 > lowestValue)
             {
                 hpDownButton41_Click(sender, e);
             }
 
 
-            if (curFP41 != erPull)
+            if (curFP41 != lowestValue)
             {
                 curFP41 = curFP41 - 1;
             }
@@ -972,15 +972,15 @@ namespace GURPS_HP_and_FP_Tracker
 
             DialogResult dialogResult = DialogResult.Yes;
 
-            int erPull;
+            int lowestValue;
 
             if (energyReserveCheckBox42.Checked == true)
             {
-                erPull = 0;
+                lowestValue = 0;
             }
             else
             {
-                erPull = 1;
+                lowestValue = 1;
             }
 
 
@@ -997,7 +997,7 @@ namespace GURPS_HP_and_FP_Tracker
                 return;
             }
 
-            if (!(int.TryParse(hpTextBox42.Text, out int hp)) || hp < erPull)
+            if (!(int.TryParse(hpTextBox42.Text, out int hp)) || hp < lowestValue)
             {
                 MessageBox.Show("     HP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 hpTextBox42.Focus();
@@ -1005,7 +1005,7 @@ namespace GURPS_HP_and_FP_Tracker
             }
             else
             {
-                if (!(int.TryParse(fpTextBox42.Text, out int fp)) || fp < erPull)
+                if (!(int.TryParse(fpTextBox42.Text, out int fp)) || fp < lowestValue)
                 {
                     MessageBox.Show("     FP must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     fpTextBox42.Focus();
@@ -1013,7 +1013,7 @@ namespace GURPS_HP_and_FP_Tracker
                 }
                 else
                 {
-                    if (!(int.TryParse(moveTextBox42.Text, out int move)) || move < erPull)
+                    if (!(int.TryParse(moveTextBox42.Text, out int move)) || move < lowestValue)
                     {
                         MessageBox.Show("     Move must be numeric", "Data Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         moveTextBox42.Focus();
@@ -1072,18 +1072,18 @@ namespace GURPS_HP_and_FP_Tracker
         /// </summary>
         private void hpDownButton42_Click(object sender, EventArgs e)
         {
-            int erPull;
+            int lowestValue;
 
             if (energyReserveCheckBox42.Checked == true)
             {
-                erPull = 0;
+                lowestValue = 0;
             }
             else
             {
-                erPull = -10 * charHP42;
+                lowestValue = -10 * charHP42;
             }
 
-            if (curHP42 != erPull)
+            if (curHP42 != lowestValue)
             {
                 curHP42 = curHP42 - 1;
             }
@@ -1126,24 +1126,24 @@ namespace GURPS_HP_and_FP_Tracker
         /// </summary>
         private void fpDownButton42_Click(object sender, EventArgs e)
         {
-            int erPull;
+            int lowestValue;
 
             if (energyReserveCheckBox42.Checked == true)
             {
-                erPull = 0;
+                lowestValue = 0;
             }
             else
             {
-                erPull = -1 * charFP42;
+                lowestValue = -1 * charFP42;
             }
 
-            if (curFP42 <= 0 && curFP42 > erPull)
+            if (curFP42 <= 0 && curFP42 > lowestValue)
             {
                 hpDownButton42_Click(sender, e);
             }
 
 
-            if (curFP42 != erPull)
+            if (curFP42 != lowestValue)
             {
                 curFP42 = curFP42 - 1;
             }

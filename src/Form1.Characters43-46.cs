@@ -245,13 +245,13 @@ namespace GURPS_HP_and_FP_Tracker
         private void updateLabels43(object sender, EventArgs e)
         {
             string hpStatus, fpStatus, moveStatus;
-            int imoveNow, dodgeNow;
+            int moveNow, dodgeNow;
             string hpStatusColour, fpStatusColour, moveStatusColour;
 
             curHPLabel43.Text = curHP43.ToString();
             curFPLabel43.Text = curFP43.ToString();
 
-            updateLabels(charHP43, charFP43, curHP43, curFP43, charMove43, charDodge43, out imoveNow, out dodgeNow, out hpStatus, out fpStatus, out moveStatus, out hpStatusColour, out fpStatusColour, out moveStatusColour);
+            updateLabels(charHP43, charFP43, curHP43, curFP43, charMove43, charDodge43, out moveNow, out dodgeNow, out hpStatus, out fpStatus, out moveStatus, out hpStatusColour, out fpStatusColour, out moveStatusColour);
 
             hpStatusLabel43.Text = hpStatus.ToString();
             // The colours come back as names, turned into colours with Color.FromName, so the
@@ -259,7 +259,7 @@ namespace GURPS_HP_and_FP_Tracker
             hpStatusLabel43.ForeColor = Color.FromName(hpStatusColour);
             fpStatusLabel43.Text = fpStatus.ToString();
             fpStatusLabel43.ForeColor = Color.FromName(fpStatusColour);
-            curMoveLabel43.Text = imoveNow.ToString();
+            curMoveLabel43.Text = moveNow.ToString();
             curDodgeLabel43.Text = dodgeNow.ToString();
             moveStatusLabel43.Text = moveStatus;
             moveStatusLabel43.ForeColor = Color.FromName(moveStatusColour);
@@ -597,19 +597,19 @@ namespace GURPS_HP_and_FP_Tracker
         private void updateLabels44(object sender, EventArgs e)
         {
             string hpStatus, fpStatus, moveStatus;
-            int imoveNow, dodgeNow;
+            int moveNow, dodgeNow;
             string hpStatusColour, fpStatusColour, moveStatusColour;
 
             curHPLabel44.Text = curHP44.ToString();
             curFPLabel44.Text = curFP44.ToString();
 
-            updateLabels(charHP44, charFP44, curHP44, curFP44, charMove44, charDodge44, out imoveNow, out dodgeNow, out hpStatus, out fpStatus, out moveStatus, out hpStatusColour, out fpStatusColour, out moveStatusColour);
+            updateLabels(charHP44, charFP44, curHP44, curFP44, charMove44, charDodge44, out moveNow, out dodgeNow, out hpStatus, out fpStatus, out moveStatus, out hpStatusColour, out fpStatusColour, out moveStatusColour);
 
             hpStatusLabel44.Text = hpStatus.ToString();
             hpStatusLabel44.ForeColor = Color.FromName(hpStatusColour);
             fpStatusLabel44.Text = fpStatus.ToString();
             fpStatusLabel44.ForeColor = Color.FromName(fpStatusColour);
-            curMoveLabel44.Text = imoveNow.ToString();
+            curMoveLabel44.Text = moveNow.ToString();
             curDodgeLabel44.Text = dodgeNow.ToString();
             moveStatusLabel44.Text = moveStatus;
             moveStatusLabel44.ForeColor = Color.FromName(moveStatusColour);
@@ -937,19 +937,19 @@ namespace GURPS_HP_and_FP_Tracker
         private void updateLabels45(object sender, EventArgs e)
         {
             string hpStatus, fpStatus, moveStatus;
-            int imoveNow, dodgeNow;
+            int moveNow, dodgeNow;
             string hpStatusColour, fpStatusColour, moveStatusColour;
 
             curHPLabel45.Text = curHP45.ToString();
             curFPLabel45.Text = curFP45.ToString();
 
-            updateLabels(charHP45, charFP45, curHP45, curFP45, charMove45, charDodge45, out imoveNow, out dodgeNow, out hpStatus, out fpStatus, out moveStatus, out hpStatusColour, out fpStatusColour, out moveStatusColour);
+            updateLabels(charHP45, charFP45, curHP45, curFP45, charMove45, charDodge45, out moveNow, out dodgeNow, out hpStatus, out fpStatus, out moveStatus, out hpStatusColour, out fpStatusColour, out moveStatusColour);
 
             hpStatusLabel45.Text = hpStatus.ToString();
             hpStatusLabel45.ForeColor = Color.FromName(hpStatusColour);
             fpStatusLabel45.Text = fpStatus.ToString();
             fpStatusLabel45.ForeColor = Color.FromName(fpStatusColour);
-            curMoveLabel45.Text = imoveNow.ToString();
+            curMoveLabel45.Text = moveNow.ToString();
             curDodgeLabel45.Text = dodgeNow.ToString();
             moveStatusLabel45.Text = moveStatus;
             moveStatusLabel45.ForeColor = Color.FromName(moveStatusColour);

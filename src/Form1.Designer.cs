@@ -722,17 +722,17 @@ namespace GURPS_HP_and_FP_Tracker
             curFPLabel46.Text = curFP46.ToString();
 
             string hpStatus, fpStatus, moveStatus;
-            int moveWithColor, dodgeWithColor;
+            int curMove, curDodge;
             string hpColor, fpColor, moveColor;
 
-            updateLabels(charHP46, charFP46, curHP46, curFP46, charMove46, charDodge46, out moveWithColor, out dodgeWithColor, out hpStatus, out fpStatus, out moveStatus, out hpColor, out fpColor, out moveColor);
+            updateLabels(charHP46, charFP46, curHP46, curFP46, charMove46, charDodge46, out curMove, out curDodge, out hpStatus, out fpStatus, out moveStatus, out hpColor, out fpColor, out moveColor);
 
             hpStatusLabel46.Text = hpStatus.ToString();
             hpStatusLabel46.ForeColor = Color.FromName(hpColor);
             fpStatusLabel46.Text = fpStatus.ToString();
             fpStatusLabel46.ForeColor = Color.FromName(fpColor);
-            curMoveLabel46.Text = moveWithColor.ToString();
-            curDodgeLabel46.Text = dodgeWithColor.ToString();
+            curMoveLabel46.Text = curMove.ToString();
+            curDodgeLabel46.Text = curDodge.ToString();
             moveStatusLabel46.Text = moveStatus;
             moveStatusLabel46.ForeColor = Color.FromName(moveColor);
         }
@@ -997,17 +997,17 @@ namespace GURPS_HP_and_FP_Tracker
             curFPLabel47.Text = curFP47.ToString();
 
             string hpStatus, fpStatus, moveStatus;
-            int moveWithColor, dodgeWithColor;
+            int curMove, curDodge;
             string hpColor, fpColor, moveColor;
 
-            updateLabels(charHP47, charFP47, curHP47, curFP47, charMove47, charDodge47, out moveWithColor, out dodgeWithColor, out hpStatus, out fpStatus, out moveStatus, out hpColor, out fpColor, out moveColor);
+            updateLabels(charHP47, charFP47, curHP47, curFP47, charMove47, charDodge47, out curMove, out curDodge, out hpStatus, out fpStatus, out moveStatus, out hpColor, out fpColor, out moveColor);
 
             hpStatusLabel47.Text = hpStatus.ToString();
             hpStatusLabel47.ForeColor = Color.FromName(hpColor);
             fpStatusLabel47.Text = fpStatus.ToString();
             fpStatusLabel47.ForeColor = Color.FromName(fpColor);
-            curMoveLabel47.Text = moveWithColor.ToString();
-            curDodgeLabel47.Text = dodgeWithColor.ToString();
+            curMoveLabel47.Text = curMove.ToString();
+            curDodgeLabel47.Text = curDodge.ToString();
             moveStatusLabel47.Text = moveStatus;
             moveStatusLabel47.ForeColor = Color.FromName(moveColor);
         }
@@ -1272,17 +1272,17 @@ namespace GURPS_HP_and_FP_Tracker
             curFPLabel48.Text = curFP48.ToString();
 
             string hpStatus, fpStatus, moveStatus;
-            int moveWithColor, dodgeWithColor;
+            int curMove, curDodge;
             string hpColor, fpColor, moveColor;
 
-            updateLabels(charHP48, charFP48, curHP48, curFP48, charMove48, charDodge48, out moveWithColor, out dodgeWithColor, out hpStatus, out fpStatus, out moveStatus, out hpColor, out fpColor, out moveColor);
+            updateLabels(charHP48, charFP48, curHP48, curFP48, charMove48, charDodge48, out curMove, out curDodge, out hpStatus, out fpStatus, out moveStatus, out hpColor, out fpColor, out moveColor);
 
             hpStatusLabel48.Text = hpStatus.ToString();
             hpStatusLabel48.ForeColor = Color.FromName(hpColor);
             fpStatusLabel48.Text = fpStatus.ToString();
             fpStatusLabel48.ForeColor = Color.FromName(fpColor);
-            curMoveLabel48.Text = moveWithColor.ToString();
-            curDodgeLabel48.Text = dodgeWithColor.ToString();
+            curMoveLabel48.Text = curMove.ToString();
+            curDodgeLabel48.Text = curDodge.ToString();
             moveStatusLabel48.Text = moveStatus;
             moveStatusLabel48.ForeColor = Color.FromName(moveColor);
         }

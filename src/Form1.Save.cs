@@ -20,13 +20,13 @@ namespace GURPS_HP_and_FP_Tracker
             // index (k - 1) * 7, so character 10 starts at index 63.
             int indexSL = 0;
 
-            DialogResult messageBox = DialogResult.Yes;
+            DialogResult dialogResult = DialogResult.Yes;
 
-            messageBox = MessageBox.Show(SAVE_DIALOG, "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            dialogResult = MessageBox.Show(SAVE_DIALOG, "Reset Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
             // Answering No leaves the file untouched. Nothing is collected or written unless the
             // user confirms.
-            if (messageBox == DialogResult.Yes)
+            if (dialogResult == DialogResult.Yes)
             {
                 // Each character block is always 7 lines in this order: name, HP box, FP box, move
                 // box, dodge box, current HP, current FP. The first five are raw text box contents
