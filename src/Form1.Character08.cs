@@ -219,11 +219,11 @@ namespace GURPS_HP_and_FP_Tracker
             updateLabels(charHP08, charFP08, curHP08, curFP08, charMove08, charDodge08, 
                 out actualMove, out actualDodge, out hpStatus, out fpStatus, out moveStatus, 
                 out hpColor, out fpColor, out moveColor);
-            hpStatusLabel08.Text = hpStatus.ToString();
+            hpStatusLabel08.Text = hpStatus;
             // Color.FromName maps the colour name returned by updateLabels; an unknown name gives
             // a colour that is not a known colour rather than an exception.
             hpStatusLabel08.ForeColor = Color.FromName(hpColor);
-            fpStatusLabel08.Text = fpStatus.ToString();
+            fpStatusLabel08.Text = fpStatus;
             fpStatusLabel08.ForeColor = Color.FromName(fpColor);
             curMoveLabel08.Text = actualMove.ToString();
             curDodgeLabel08.Text = actualDodge.ToString();

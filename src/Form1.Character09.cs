@@ -238,9 +238,9 @@ namespace GURPS_HP_and_FP_Tracker
             updateLabels(charHP09, charFP09, curHP09, curFP09, charMove09, charDodge09, 
                 out actualMove, out actualDodge, out hpStatus, out fpStatus, out moveStatus, 
                 out hpColor, out fpColor, out moveColor);
-            hpStatusLabel09.Text = hpStatus.ToString();
+            hpStatusLabel09.Text = hpStatus;
             hpStatusLabel09.ForeColor = Color.FromName(hpColor);
-            fpStatusLabel09.Text = fpStatus.ToString();
+            fpStatusLabel09.Text = fpStatus;
             fpStatusLabel09.ForeColor = Color.FromName(fpColor);
             curMoveLabel09.Text = actualMove.ToString();
             curDodgeLabel09.Text = actualDodge.ToString();

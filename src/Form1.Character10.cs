@@ -223,9 +223,9 @@ namespace GURPS_HP_and_FP_Tracker
             updateLabels(charHP10, charFP10, curHP10, curFP10, charMove10, charDodge10, 
                 out actualMove, out actualDodge, out hpStatus, out fpStatus, out moveStatus, 
                 out hpColor, out fpColor, out moveColor);
-            hpStatusLabel10.Text = hpStatus.ToString();
+            hpStatusLabel10.Text = hpStatus;
             hpStatusLabel10.ForeColor = Color.FromName(hpColor);
-            fpStatusLabel10.Text = fpStatus.ToString();
+            fpStatusLabel10.Text = fpStatus;
             fpStatusLabel10.ForeColor = Color.FromName(fpColor);
             curMoveLabel10.Text = actualMove.ToString();
             curDodgeLabel10.Text = actualDodge.ToString();

@@ -287,10 +287,10 @@ namespace GURPS_HP_and_FP_Tracker
             // boxes are not read here.
             updateLabels(charHP01, charFP01, curHP01, curFP01, charMove01, charDodge01, out updatedMove, out updatedDodge, out hpStatusText, out fpStatusText, out moveStatusText, out hpColorText, out fpColorText, out moveColorText);
 
-            hpStatusLabel01.Text = hpStatusText.ToString();
+            hpStatusLabel01.Text = hpStatusText;
             // The colour comes back as a name and is turned into a Color by name lookup.
             hpStatusLabel01.ForeColor = Color.FromName(hpColorText);
-            fpStatusLabel01.Text = fpStatusText.ToString();
+            fpStatusLabel01.Text = fpStatusText;
             fpStatusLabel01.ForeColor = Color.FromName(fpColorText);
 
             curMoveLabel01.Text = updatedMove.ToString();
@@ -608,9 +608,9 @@ namespace GURPS_HP_and_FP_Tracker
             // updateLabels.
             updateLabels(charHP02, charFP02, curHP02, curFP02, charMove02, charDodge02, out updatedMove, out updatedDodge, out hpStatusText, out fpStatusText, out moveStatusText, out hpColorText, out fpColorText, out moveColorText);
 
-            hpStatusLabel02.Text = hpStatusText.ToString();
+            hpStatusLabel02.Text = hpStatusText;
             hpStatusLabel02.ForeColor = Color.FromName(hpColorText);
-            fpStatusLabel02.Text = fpStatusText.ToString();
+            fpStatusLabel02.Text = fpStatusText;
             fpStatusLabel02.ForeColor = Color.FromName(fpColorText);
 
             curMoveLabel02.Text = updatedMove.ToString();
@@ -919,9 +919,9 @@ namespace GURPS_HP_and_FP_Tracker
             // Move and dodge are derived here from the base values and current points.
             updateLabels(charHP03, charFP03, curHP03, curFP03, charMove03, charDodge03, out updatedMove, out updatedDodge, out hpStatusText, out fpStatusText, out moveStatusText, out hpColorText, out fpColorText, out moveColorText);
 
-            hpStatusLabel03.Text = hpStatusText.ToString();
+            hpStatusLabel03.Text = hpStatusText;
             hpStatusLabel03.ForeColor = Color.FromName(hpColorText);
-            fpStatusLabel03.Text = fpStatusText.ToString();
+            fpStatusLabel03.Text = fpStatusText;
             fpStatusLabel03.ForeColor = Color.FromName(fpColorText);
 
             curMoveLabel03.Text = updatedMove.ToString();

@@ -8,7 +8,7 @@ namespace GURPS_HP_and_FP_Tracker
     public partial class Form1 : Form
     {
 
-        //  Character 1  Buttons and event handlers...
+        //  Character 11 Buttons and event handlers...
 
         private void fpUpButton11_Click(object sender, EventArgs e)
         {
@@ -95,7 +95,7 @@ namespace GURPS_HP_and_FP_Tracker
 
         /// <summary>
         /// Copies this character's fields into locals, passes them to the shared updateLabels
-        /// routine, and writes the returned status texts and colour names back to character 1's
+        /// routine, and writes the returned status texts and colour names back to character 11's
         /// controls. The shared routine gets only values, not controls, which is why each character
         /// needs its own wrapper.
         /// </summary>
@@ -201,7 +201,7 @@ namespace GURPS_HP_and_FP_Tracker
 
 
         /// <summary>
-        /// Each click opens a new, separate timer window for character 2. The title starts at
+        /// Each click opens a new, separate timer window for character 12. The title starts at
         /// "00:00" followed by the current name text.
         /// </summary>
         private void timerButton12_Click(object sender, EventArgs e)
@@ -524,7 +524,7 @@ namespace GURPS_HP_and_FP_Tracker
 
 
         /// <summary>
-        /// Character 2's wrapper around the shared updateLabels routine. It reads this character's
+        /// Character 12's wrapper around the shared updateLabels routine. It reads this character's
         /// fields and writes the results to this character's labels.
         /// </summary>
         private void updateLabels12(object sender, EventArgs e)
@@ -627,7 +627,7 @@ namespace GURPS_HP_and_FP_Tracker
 
 
 
-        //  Character 3  Buttons and event handlers...
+        //  Character 13 Buttons and event handlers...
 
         private void timerButton13_Click(object sender, EventArgs e)
         {
@@ -927,7 +927,7 @@ namespace GURPS_HP_and_FP_Tracker
 
 
         /// <summary>
-        /// Character 3's wrapper around the shared updateLabels routine.
+        /// Character 13's wrapper around the shared updateLabels routine.
         /// </summary>
         private void updateLabels13(object sender, EventArgs e)
         {
@@ -1028,7 +1028,7 @@ namespace GURPS_HP_and_FP_Tracker
         }
 
 
-        //  Character 4  Buttons and event handlers...
+        //  Character 14 Buttons and event handlers...
 
         private void timerButton14_Click(object sender, EventArgs e)
         {
@@ -1323,7 +1323,7 @@ namespace GURPS_HP_and_FP_Tracker
 
 
         /// <summary>
-        /// Character 4's wrapper around the shared updateLabels routine.
+        /// Character 14's wrapper around the shared updateLabels routine.
         /// </summary>
         private void updateLabels14(object sender, EventArgs e)
         {
@@ -1424,7 +1424,7 @@ namespace GURPS_HP_and_FP_Tracker
         }
 
 
-        //  Character 5  Buttons and event handlers...
+        //  Character 15 Buttons and event handlers...
 
 
         private void timerButton15_Click(object sender, EventArgs e)
@@ -1476,7 +1476,7 @@ namespace GURPS_HP_and_FP_Tracker
             energyReserveLabel15.Enabled = true;
         }
         /// <summary>
-        /// The single switch between locked and editable inputs for character 5.
+        /// The single switch between locked and editable inputs for character 15.
         /// </summary>
         private void lockCheckBox15_CheckedChanged(object sender, EventArgs e)
         {

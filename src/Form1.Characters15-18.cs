@@ -176,10 +176,10 @@ public partial class Form1 : System.Windows.Forms.Form
 
         updateLabels(this.charHP15, this.charFP15, this.curHP15, this.curFP15, this.charMove15, this.charDodge15, out curMove, out curDodge, out hpStatusStr, out fpStatusStr, out moveStatusStr, out hpStatusColor, out fpStatusColor, out moveStatusColor);
 
-        this.hpStatusLabel15.Text = hpStatusStr.ToString();
+        this.hpStatusLabel15.Text = hpStatusStr;
         // The colour arrives as a known colour name string and is turned into a colour here.
         this.hpStatusLabel15.ForeColor = System.Drawing.Color.FromName(hpStatusColor);
-        this.fpStatusLabel15.Text = fpStatusStr.ToString();
+        this.fpStatusLabel15.Text = fpStatusStr;
         this.fpStatusLabel15.ForeColor = System.Drawing.Color.FromName(fpStatusColor);
 
         this.curMoveLabel15.Text = curMove.ToString();
@@ -449,9 +449,9 @@ public partial class Form1 : System.Windows.Forms.Form
 
         updateLabels(this.charHP16, this.charFP16, this.curHP16, this.curFP16, this.charMove16, this.charDodge16, out curMove, out curDodge, out hpStatusStr, out fpStatusStr, out moveStatusStr, out hpStatusColor, out fpStatusColor, out moveStatusColor);
 
-        this.hpStatusLabel16.Text = hpStatusStr.ToString();
+        this.hpStatusLabel16.Text = hpStatusStr;
         this.hpStatusLabel16.ForeColor = System.Drawing.Color.FromName(hpStatusColor);
-        this.fpStatusLabel16.Text = fpStatusStr.ToString();
+        this.fpStatusLabel16.Text = fpStatusStr;
         this.fpStatusLabel16.ForeColor = System.Drawing.Color.FromName(fpStatusColor);
 
         this.curMoveLabel16.Text = curMove.ToString();
@@ -706,9 +706,9 @@ public partial class Form1 : System.Windows.Forms.Form
 
         updateLabels(this.charHP17, this.charFP17, this.curHP17, this.curFP17, this.charMove17, this.charDodge17, out curMove, out curDodge, out hpStatusStr, out fpStatusStr, out moveStatusStr, out hpStatusColor, out fpStatusColor, out moveStatusColor);
 
-        this.hpStatusLabel17.Text = hpStatusStr.ToString();
+        this.hpStatusLabel17.Text = hpStatusStr;
         this.hpStatusLabel17.ForeColor = System.Drawing.Color.FromName(hpStatusColor);
-        this.fpStatusLabel17.Text = fpStatusStr.ToString();
+        this.fpStatusLabel17.Text = fpStatusStr;
         this.fpStatusLabel17.ForeColor = System.Drawing.Color.FromName(fpStatusColor);
 
         this.curMoveLabel17.Text = curMove.ToString();

@@ -59,12 +59,12 @@ namespace GURPS_HP_and_FP_Tracker
 
             // Status text and colour come in pairs from the shared routine and are applied
             // together.
-            hpStatusLabel18.Text = hpStatusName.ToString();
+            hpStatusLabel18.Text = hpStatusName;
             // Color.FromName does not fail on an unknown name. It returns a color that is not a
             // known color.
             hpStatusLabel18.ForeColor = System.Drawing.Color.FromName(hpStatusColor);
 
-            fpStatusLabel18.Text = fpStatusName.ToString();
+            fpStatusLabel18.Text = fpStatusName;
             fpStatusLabel18.ForeColor = System.Drawing.Color.FromName(fpStatusColor);
 
             curMoveLabel18.Text = curMove.ToString();
@@ -447,10 +447,10 @@ namespace GURPS_HP_and_FP_Tracker
                    out hpStatusName, out fpStatusName, out moveStatusName,
                    out hpStatusColor, out fpStatusColor, out moveStatusColor);
 
-            hpStatusLabel19.Text = hpStatusName.ToString();
+            hpStatusLabel19.Text = hpStatusName;
             hpStatusLabel19.ForeColor = System.Drawing.Color.FromName(hpStatusColor);
 
-            fpStatusLabel19.Text = fpStatusName.ToString();
+            fpStatusLabel19.Text = fpStatusName;
             fpStatusLabel19.ForeColor = System.Drawing.Color.FromName(fpStatusColor);
 
             curMoveLabel19.Text = curMove.ToString();
@@ -822,10 +822,10 @@ namespace GURPS_HP_and_FP_Tracker
                    out hpStatusName, out fpStatusName, out moveStatusName,
                    out hpStatusColor, out fpStatusColor, out moveStatusColor);
 
-            hpStatusLabel20.Text = hpStatusName.ToString();
+            hpStatusLabel20.Text = hpStatusName;
             hpStatusLabel20.ForeColor = System.Drawing.Color.FromName(hpStatusColor);
 
-            fpStatusLabel20.Text = fpStatusName.ToString();
+            fpStatusLabel20.Text = fpStatusName;
             fpStatusLabel20.ForeColor = System.Drawing.Color.FromName(fpStatusColor);
 
             curMoveLabel20.Text = curMove.ToString();
@@ -1195,10 +1195,10 @@ namespace GURPS_HP_and_FP_Tracker
                    out hpStatusName, out fpStatusName, out moveStatusName,
                    out hpStatusColor, out fpStatusColor, out moveStatusColor);
 
-            hpStatusLabel21.Text = hpStatusName.ToString();
+            hpStatusLabel21.Text = hpStatusName;
             hpStatusLabel21.ForeColor = System.Drawing.Color.FromName(hpStatusColor);
 
-            fpStatusLabel21.Text = fpStatusName.ToString();
+            fpStatusLabel21.Text = fpStatusName;
             fpStatusLabel21.ForeColor = System.Drawing.Color.FromName(fpStatusColor);
 
             curMoveLabel21.Text = curMove.ToString();

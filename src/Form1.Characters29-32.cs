@@ -175,10 +175,10 @@ namespace GURPS_HP_and_FP_Tracker
 			string hpColor, fpColor, moveColor;
 			updateLabels(charHP29, charFP29, curHP29, curFP29, charMove29, charDodge29, out newMove, out newDodge, out hpStatus, out fpStatus, out moveStatus, out hpColor, out fpColor, out moveColor);
 			curHPLabel29.Text = curHP29.ToString();
-			hpStatusLabel29.Text = hpStatus.ToString();
+			hpStatusLabel29.Text = hpStatus;
 			hpStatusLabel29.ForeColor = Color.FromName(hpColor);
 			curFPLabel29.Text = curFP29.ToString();
-			fpStatusLabel29.Text = fpStatus.ToString();
+			fpStatusLabel29.Text = fpStatus;
 			fpStatusLabel29.ForeColor = Color.FromName(fpColor);
 			curMoveLabel29.Text = newMove.ToString();
 			curDodgeLabel29.Text = newDodge.ToString();
@@ -434,10 +434,10 @@ namespace GURPS_HP_and_FP_Tracker
 			string hpColor, fpColor, moveColor;
 			updateLabels(charHP30, charFP30, curHP30, curFP30, charMove30, charDodge30, out newMove, out newDodge, out hpStatus, out fpStatus, out moveStatus, out hpColor, out fpColor, out moveColor);
 			curHPLabel30.Text = curHP30.ToString();
-			hpStatusLabel30.Text = hpStatus.ToString();
+			hpStatusLabel30.Text = hpStatus;
 			hpStatusLabel30.ForeColor = Color.FromName(hpColor);
 			curFPLabel30.Text = curFP30.ToString();
-			fpStatusLabel30.Text = fpStatus.ToString();
+			fpStatusLabel30.Text = fpStatus;
 			fpStatusLabel30.ForeColor = Color.FromName(fpColor);
 			curMoveLabel30.Text = newMove.ToString();
 			curDodgeLabel30.Text = newDodge.ToString();
@@ -671,10 +671,10 @@ namespace GURPS_HP_and_FP_Tracker
 			string hpColor, fpColor, moveColor;
 			updateLabels(charHP31, charFP31, curHP31, curFP31, charMove31, charDodge31, out newMove, out newDodge, out hpStatus, out fpStatus, out moveStatus, out hpColor, out fpColor, out moveColor);
 			curHPLabel31.Text = curHP31.ToString();
-			hpStatusLabel31.Text = hpStatus.ToString();
+			hpStatusLabel31.Text = hpStatus;
 			hpStatusLabel31.ForeColor = Color.FromName(hpColor);
 			curFPLabel31.Text = curFP31.ToString();
-			fpStatusLabel31.Text = fpStatus.ToString();
+			fpStatusLabel31.Text = fpStatus;
 			fpStatusLabel31.ForeColor = Color.FromName(fpColor);
 			curMoveLabel31.Text = newMove.ToString();
 			curDodgeLabel31.Text = newDodge.ToString();

@@ -45,11 +45,11 @@ namespace GURPS_HP_and_FP_Tracker
             // The move, dodge, status texts and colour names all come from the shared
             // updateLabels. This method only copies them onto character 32's controls.
             updateLabels(charHP32, charFP32, curHP32, curFP32, charMove32, charDodge32, out curMove, out curDodge, out statusHP, out statusFP, out statusMove, out statusHPColor, out statusFPColor, out statusMoveColor);
-            hpStatusLabel32.Text = statusHP.ToString();
+            hpStatusLabel32.Text = statusHP;
             // Each status colour is a colour name returned by updateLabels and turned into a Color
             // by name.
             hpStatusLabel32.ForeColor = Color.FromName(statusHPColor);
-            fpStatusLabel32.Text = statusFP.ToString();
+            fpStatusLabel32.Text = statusFP;
             fpStatusLabel32.ForeColor = Color.FromName(statusFPColor);
             curMoveLabel32.Text = curMove.ToString();
             curDodgeLabel32.Text = curDodge.ToString();
@@ -384,9 +384,9 @@ namespace GURPS_HP_and_FP_Tracker
             // charMove33 and charDodge33 are whatever the last parse left, which is 0 after a
             // failed parse.
             updateLabels(charHP33, charFP33, curHP33, curFP33, charMove33, charDodge33, out curMove, out curDodge, out statusHP, out statusFP, out statusMove, out statusHPColor, out statusFPColor, out statusMoveColor);
-            hpStatusLabel33.Text = statusHP.ToString();
+            hpStatusLabel33.Text = statusHP;
             hpStatusLabel33.ForeColor = Color.FromName(statusHPColor);
-            fpStatusLabel33.Text = statusFP.ToString();
+            fpStatusLabel33.Text = statusFP;
             fpStatusLabel33.ForeColor = Color.FromName(statusFPColor);
             curMoveLabel33.Text = curMove.ToString();
             curDodgeLabel33.Text = curDodge.ToString();
@@ -674,9 +674,9 @@ namespace GURPS_HP_and_FP_Tracker
             string statusHPColor;
             string statusFPColor;
             updateLabels(charHP34, charFP34, curHP34, curFP34, charMove34, charDodge34, out curMove, out curDodge, out statusHP, out statusFP, out statusMove, out statusHPColor, out statusFPColor, out statusMoveColor);
-            hpStatusLabel34.Text = statusHP.ToString();
+            hpStatusLabel34.Text = statusHP;
             hpStatusLabel34.ForeColor = Color.FromName(statusHPColor);
-            fpStatusLabel34.Text = statusFP.ToString();
+            fpStatusLabel34.Text = statusFP;
             fpStatusLabel34.ForeColor = Color.FromName(statusFPColor);
             curMoveLabel34.Text = curMove.ToString();
             curDodgeLabel34.Text = curDodge.ToString();
@@ -950,9 +950,9 @@ namespace GURPS_HP_and_FP_Tracker
             string statusHPColor;
             string statusFPColor;
             updateLabels(charHP35, charFP35, curHP35, curFP35, charMove35, charDodge35, out curMove, out curDodge, out statusHP, out statusFP, out statusMove, out statusHPColor, out statusFPColor, out statusMoveColor);
-            hpStatusLabel35.Text = statusHP.ToString();
+            hpStatusLabel35.Text = statusHP;
             hpStatusLabel35.ForeColor = Color.FromName(statusHPColor);
-            fpStatusLabel35.Text = statusFP.ToString();
+            fpStatusLabel35.Text = statusFP;
             fpStatusLabel35.ForeColor = Color.FromName(statusFPColor);
             curMoveLabel35.Text = curMove.ToString();
             curDodgeLabel35.Text = curDodge.ToString();

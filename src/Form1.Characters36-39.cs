@@ -5,7 +5,7 @@ namespace GURPS_HP_and_FP_Tracker
 {
     public partial class Form1 : Form
     {
-        //Tracker36
+        // Character 36
         private void setCharButton36_Click(object sender, EventArgs e)
         {
             // Starts as Yes so that a first Set, with no confirmation asked, goes straight through
@@ -185,19 +185,19 @@ namespace GURPS_HP_and_FP_Tracker
 
             string hpDescr = "", fpDescr = "", moveDescr = "";
             int curMove = 0, curDodge = 0;
-            string hpColor = "", fpColor = "", movedColor = "";
+            string hpColor = "", fpColor = "", moveColor = "";
             updateLabels(charHP36, charFP36, curHP36, curFP36, charMove36, charDodge36,
                 out curMove, out curDodge, out hpDescr, out fpDescr, out moveDescr,
-                out hpColor, out fpColor, out movedColor);
+                out hpColor, out fpColor, out moveColor);
 
-            hpStatusLabel36.Text = hpDescr.ToString(); hpStatusLabel36.ForeColor = System.Drawing.Color.FromName(hpColor);
-            fpStatusLabel36.Text = fpDescr.ToString(); fpStatusLabel36.ForeColor = System.Drawing.Color.FromName(fpColor);
+            hpStatusLabel36.Text = hpDescr; hpStatusLabel36.ForeColor = System.Drawing.Color.FromName(hpColor);
+            fpStatusLabel36.Text = fpDescr; fpStatusLabel36.ForeColor = System.Drawing.Color.FromName(fpColor);
 
             curMoveLabel36.Text = curMove.ToString();
             curDodgeLabel36.Text = curDodge.ToString();
 
             moveStatusLabel36.Text = moveDescr;
-            moveStatusLabel36.ForeColor = System.Drawing.Color.FromName(movedColor);
+            moveStatusLabel36.ForeColor = System.Drawing.Color.FromName(moveColor);
         }
 
         /// <summary>
@@ -440,19 +440,19 @@ namespace GURPS_HP_and_FP_Tracker
 
             string hpDescr = "", fpDescr = "", moveDescr = "";
             int curMove = 0, curDodge = 0;
-            string hpColor = "", fpColor = "", movedColor = "";
+            string hpColor = "", fpColor = "", moveColor = "";
             updateLabels(charHP37, charFP37, curHP37, curFP37, charMove37, charDodge37,
                 out curMove, out curDodge, out hpDescr, out fpDescr, out moveDescr,
-                out hpColor, out fpColor, out movedColor);
+                out hpColor, out fpColor, out moveColor);
 
-            hpStatusLabel37.Text = hpDescr.ToString(); hpStatusLabel37.ForeColor = System.Drawing.Color.FromName(hpColor);
-            fpStatusLabel37.Text = fpDescr.ToString(); fpStatusLabel37.ForeColor = System.Drawing.Color.FromName(fpColor);
+            hpStatusLabel37.Text = hpDescr; hpStatusLabel37.ForeColor = System.Drawing.Color.FromName(hpColor);
+            fpStatusLabel37.Text = fpDescr; fpStatusLabel37.ForeColor = System.Drawing.Color.FromName(fpColor);
 
             curMoveLabel37.Text = curMove.ToString();
             curDodgeLabel37.Text = curDodge.ToString();
 
             moveStatusLabel37.Text = moveDescr;
-            moveStatusLabel37.ForeColor = System.Drawing.Color.FromName(movedColor);
+            moveStatusLabel37.ForeColor = System.Drawing.Color.FromName(moveColor);
         }
 
         /// <summary>
@@ -658,19 +658,19 @@ namespace GURPS_HP_and_FP_Tracker
 
             string hpDescr = "", fpDescr = "", moveDescr = "";
             int curMove = 0, curDodge = 0;
-            string hpColor = "", fpColor = "", movedColor = "";
+            string hpColor = "", fpColor = "", moveColor = "";
             updateLabels(charHP38, charFP38, curHP38, curFP38, charMove38, charDodge38,
                 out curMove, out curDodge, out hpDescr, out fpDescr, out moveDescr,
-                out hpColor, out fpColor, out movedColor);
+                out hpColor, out fpColor, out moveColor);
 
-            hpStatusLabel38.Text = hpDescr.ToString(); hpStatusLabel38.ForeColor = System.Drawing.Color.FromName(hpColor);
-            fpStatusLabel38.Text = fpDescr.ToString(); fpStatusLabel38.ForeColor = System.Drawing.Color.FromName(fpColor);
+            hpStatusLabel38.Text = hpDescr; hpStatusLabel38.ForeColor = System.Drawing.Color.FromName(hpColor);
+            fpStatusLabel38.Text = fpDescr; fpStatusLabel38.ForeColor = System.Drawing.Color.FromName(fpColor);
 
             curMoveLabel38.Text = curMove.ToString();
             curDodgeLabel38.Text = curDodge.ToString();
 
             moveStatusLabel38.Text = moveDescr;
-            moveStatusLabel38.ForeColor = System.Drawing.Color.FromName(movedColor);
+            moveStatusLabel38.ForeColor = System.Drawing.Color.FromName(moveColor);
         }
 
         private void energyReserveCheckBox38_CheckedChanged(object sender, EventArgs e)

@@ -61,9 +61,9 @@ namespace GURPS_HP_and_FP_Tracker
             // character.
             updateLabels(charHP39, charFP39, curHP39, curFP39, charMove39, charDodge39,out curMoveForLabel,out curDodgeForLabel,out hpLevel,out fpLevel,out moveLevel,out hpLevelColor,out fpLevelColor,out moveLevelColor);
            
-            hpStatusLabel39.Text = hpLevel.ToString();
+            hpStatusLabel39.Text = hpLevel;
             hpStatusLabel39.ForeColor = Color.FromName(hpLevelColor);
-            fpStatusLabel39.Text = fpLevel.ToString();
+            fpStatusLabel39.Text = fpLevel;
             fpStatusLabel39.ForeColor = Color.FromName(fpLevelColor);
 
 
@@ -484,9 +484,9 @@ namespace GURPS_HP_and_FP_Tracker
 
             updateLabels(charHP40, charFP40, curHP40, curFP40, charMove40, charDodge40, out curMoveForLabel, out curDodgeForLabel, out hpLevel, out fpLevel, out moveLevel, out hpLevelColor, out fpLevelColor, out moveLevelColor);
 
-            hpStatusLabel40.Text = hpLevel.ToString();
+            hpStatusLabel40.Text = hpLevel;
             hpStatusLabel40.ForeColor = Color.FromName(hpLevelColor);
-            fpStatusLabel40.Text = fpLevel.ToString();
+            fpStatusLabel40.Text = fpLevel;
             fpStatusLabel40.ForeColor = Color.FromName(fpLevelColor);
 
 
@@ -844,9 +844,9 @@ namespace GURPS_HP_and_FP_Tracker
 
             updateLabels(charHP41, charFP41, curHP41, curFP41, charMove41, charDodge41, out curMoveForLabel, out curDodgeForLabel, out hpLevel, out fpLevel, out moveLevel, out hpLevelColor, out fpLevelColor, out moveLevelColor);
 
-            hpStatusLabel41.Text = hpLevel.ToString();
+            hpStatusLabel41.Text = hpLevel;
             hpStatusLabel41.ForeColor = Color.FromName(hpLevelColor);
-            fpStatusLabel41.Text = fpLevel.ToString();
+            fpStatusLabel41.Text = fpLevel;
             fpStatusLabel41.ForeColor = Color.FromName(fpLevelColor);
 
 
@@ -1190,9 +1190,9 @@ namespace GURPS_HP_and_FP_Tracker
 
             updateLabels(charHP42, charFP42, curHP42, curFP42, charMove42, charDodge42, out curMoveForLabel, out curDodgeForLabel, out hpLevel, out fpLevel, out moveLevel, out hpLevelColor, out fpLevelColor, out moveLevelColor);
 
-            hpStatusLabel42.Text = hpLevel.ToString();
+            hpStatusLabel42.Text = hpLevel;
             hpStatusLabel42.ForeColor = Color.FromName(hpLevelColor);
-            fpStatusLabel42.Text = fpLevel.ToString();
+            fpStatusLabel42.Text = fpLevel;
             fpStatusLabel42.ForeColor = Color.FromName(fpLevelColor);
 
 

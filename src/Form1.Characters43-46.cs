@@ -253,11 +253,11 @@ namespace GURPS_HP_and_FP_Tracker
 
             updateLabels(charHP43, charFP43, curHP43, curFP43, charMove43, charDodge43, out moveNow, out dodgeNow, out hpStatus, out fpStatus, out moveStatus, out hpStatusColour, out fpStatusColour, out moveStatusColour);
 
-            hpStatusLabel43.Text = hpStatus.ToString();
+            hpStatusLabel43.Text = hpStatus;
             // The colours come back as names, turned into colours with Color.FromName, so the
             // shared method must return known colour names.
             hpStatusLabel43.ForeColor = Color.FromName(hpStatusColour);
-            fpStatusLabel43.Text = fpStatus.ToString();
+            fpStatusLabel43.Text = fpStatus;
             fpStatusLabel43.ForeColor = Color.FromName(fpStatusColour);
             curMoveLabel43.Text = moveNow.ToString();
             curDodgeLabel43.Text = dodgeNow.ToString();
@@ -605,9 +605,9 @@ namespace GURPS_HP_and_FP_Tracker
 
             updateLabels(charHP44, charFP44, curHP44, curFP44, charMove44, charDodge44, out moveNow, out dodgeNow, out hpStatus, out fpStatus, out moveStatus, out hpStatusColour, out fpStatusColour, out moveStatusColour);
 
-            hpStatusLabel44.Text = hpStatus.ToString();
+            hpStatusLabel44.Text = hpStatus;
             hpStatusLabel44.ForeColor = Color.FromName(hpStatusColour);
-            fpStatusLabel44.Text = fpStatus.ToString();
+            fpStatusLabel44.Text = fpStatus;
             fpStatusLabel44.ForeColor = Color.FromName(fpStatusColour);
             curMoveLabel44.Text = moveNow.ToString();
             curDodgeLabel44.Text = dodgeNow.ToString();
@@ -945,9 +945,9 @@ namespace GURPS_HP_and_FP_Tracker
 
             updateLabels(charHP45, charFP45, curHP45, curFP45, charMove45, charDodge45, out moveNow, out dodgeNow, out hpStatus, out fpStatus, out moveStatus, out hpStatusColour, out fpStatusColour, out moveStatusColour);
 
-            hpStatusLabel45.Text = hpStatus.ToString();
+            hpStatusLabel45.Text = hpStatus;
             hpStatusLabel45.ForeColor = Color.FromName(hpStatusColour);
-            fpStatusLabel45.Text = fpStatus.ToString();
+            fpStatusLabel45.Text = fpStatus;
             fpStatusLabel45.ForeColor = Color.FromName(fpStatusColour);
             curMoveLabel45.Text = moveNow.ToString();
             curDodgeLabel45.Text = dodgeNow.ToString();

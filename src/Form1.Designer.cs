@@ -727,9 +727,9 @@ namespace GURPS_HP_and_FP_Tracker
 
             updateLabels(charHP46, charFP46, curHP46, curFP46, charMove46, charDodge46, out curMove, out curDodge, out hpStatus, out fpStatus, out moveStatus, out hpColor, out fpColor, out moveColor);
 
-            hpStatusLabel46.Text = hpStatus.ToString();
+            hpStatusLabel46.Text = hpStatus;
             hpStatusLabel46.ForeColor = Color.FromName(hpColor);
-            fpStatusLabel46.Text = fpStatus.ToString();
+            fpStatusLabel46.Text = fpStatus;
             fpStatusLabel46.ForeColor = Color.FromName(fpColor);
             curMoveLabel46.Text = curMove.ToString();
             curDodgeLabel46.Text = curDodge.ToString();
@@ -1002,9 +1002,9 @@ namespace GURPS_HP_and_FP_Tracker
 
             updateLabels(charHP47, charFP47, curHP47, curFP47, charMove47, charDodge47, out curMove, out curDodge, out hpStatus, out fpStatus, out moveStatus, out hpColor, out fpColor, out moveColor);
 
-            hpStatusLabel47.Text = hpStatus.ToString();
+            hpStatusLabel47.Text = hpStatus;
             hpStatusLabel47.ForeColor = Color.FromName(hpColor);
-            fpStatusLabel47.Text = fpStatus.ToString();
+            fpStatusLabel47.Text = fpStatus;
             fpStatusLabel47.ForeColor = Color.FromName(fpColor);
             curMoveLabel47.Text = curMove.ToString();
             curDodgeLabel47.Text = curDodge.ToString();
@@ -1277,9 +1277,9 @@ namespace GURPS_HP_and_FP_Tracker
 
             updateLabels(charHP48, charFP48, curHP48, curFP48, charMove48, charDodge48, out curMove, out curDodge, out hpStatus, out fpStatus, out moveStatus, out hpColor, out fpColor, out moveColor);
 
-            hpStatusLabel48.Text = hpStatus.ToString();
+            hpStatusLabel48.Text = hpStatus;
             hpStatusLabel48.ForeColor = Color.FromName(hpColor);
-            fpStatusLabel48.Text = fpStatus.ToString();
+            fpStatusLabel48.Text = fpStatus;
             fpStatusLabel48.ForeColor = Color.FromName(fpColor);
             curMoveLabel48.Text = curMove.ToString();
             curDodgeLabel48.Text = curDodge.ToString();
